@@ -1,0 +1,1223 @@
+using System;
+using System.Drawing;
+using System.IO.Ports;
+using Background;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Runtime.InteropServices;
+
+namespace zendaZa
+{
+    public partial class zendaZaForm : Form
+    {
+
+        private void radioButtonP4POS_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP4VEL.Enabled = false;
+            labelP4VELUnit.Enabled = false;
+            textBoxP4POS.Enabled = true;
+            labelP4POSUnit.Enabled = true;
+
+            Coil[59] = true;
+
+        }
+
+        private void checkBoxP5_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxP5.Checked == true)
+            {
+                groupBoxP5.Enabled = true;
+                textBoxP5VEL.Enabled = false;
+                labelP5VELUnit.Enabled = false;
+                textBoxP5POS.Enabled = false;
+                labelP5POSUnit.Enabled = false;
+
+                checkBoxP6.Enabled = true;
+
+                Coil[51] = true;
+            }
+            else
+            {
+                groupBoxP5.Enabled = false;
+
+                checkBoxP6.Checked = false;
+                checkBoxP6.Enabled = false;
+                checkBoxP7.Checked = false;
+                checkBoxP7.Enabled = false;
+
+                Coil[51] = false;
+            }
+        }
+
+        private void radioButtonP5VEL_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP5VEL.Enabled = true;
+            labelP5VELUnit.Enabled = true;
+            textBoxP5POS.Enabled = false;
+            labelP5POSUnit.Enabled = false;
+
+            Coil[60] = false;
+        }
+
+        private void radioButtonP5POS_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP5VEL.Enabled = false;
+            labelP5VELUnit.Enabled = false;
+            textBoxP5POS.Enabled = true;
+            labelP5POSUnit.Enabled = true;
+
+            Coil[60] = true;
+        }
+
+        private void checkBoxP6_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxP6.Checked == true)
+            {
+                groupBoxP6.Enabled = true;
+                textBoxP6VEL.Enabled = false;
+                labelP6VELUnit.Enabled = false;
+                textBoxP6POS.Enabled = false;
+                labelP6POSUnit.Enabled = false;
+
+                checkBoxP7.Enabled = true;
+
+                Coil[52] = true;
+            }
+            else
+            {
+                groupBoxP6.Enabled = false;
+
+                checkBoxP7.Checked = false;
+                checkBoxP7.Enabled = false;
+
+                Coil[52] = false;
+            }
+        }
+
+        private void radioButtonP6VEL_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP6VEL.Enabled = true;
+            labelP6VELUnit.Enabled = true;
+            textBoxP6POS.Enabled = false;
+            labelP6POSUnit.Enabled = false;
+
+            Coil[61] = false;
+        }
+
+        private void radioButtonP6POS_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP6VEL.Enabled = false;
+            labelP6VELUnit.Enabled = false;
+            textBoxP6POS.Enabled = true;
+            labelP6POSUnit.Enabled = true;
+
+            Coil[61] = true;
+        }
+
+        private void checkBoxP7_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxP7.Checked == true)
+            {
+                groupBoxP7.Enabled = true;
+                textBoxP7VEL.Enabled = false;
+                labelP7VELUnit.Enabled = false;
+                textBoxP7POS.Enabled = false;
+                labelP7POSUnit.Enabled = false;
+
+                Coil[53] = true;
+            }
+            else
+            {
+                groupBoxP7.Enabled = false;
+
+                Coil[53] = false;
+            }
+        }
+
+        private void radioButtonP7VEL_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP7VEL.Enabled = true;
+            labelP7VELUnit.Enabled = true;
+            textBoxP7POS.Enabled = false;
+            labelP7POSUnit.Enabled = false;
+
+            Coil[62] = false;
+        }
+
+        private void radioButtonP7POS_CheckedChanged(object sender, EventArgs e)
+        {
+            textBoxP7VEL.Enabled = false;
+            labelP7VELUnit.Enabled = false;
+            textBoxP7POS.Enabled = true;
+            labelP7POSUnit.Enabled = true;
+
+            Coil[62] = true;
+        }
+
+        private void checkBoxRepeat_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxRepeat.Checked == true)
+            {
+                Coil[8] = true;
+            }
+            else
+            {
+                Coil[8] = false;
+            }
+        }
+
+        private void buttonDownload_Click(object sender, EventArgs e)
+        {
+            //check all of fields are filled out correctly
+
+            //Start Point
+            if (textBoxSPACC.Text == null)
+            {
+                MessageBox.Show("Please key in Start Point Acceleration value.");
+                return;
+            }
+
+            if (radioButtonSPVEL.Checked == false && radioButtonSPPOS.Checked == false)
+            {
+                MessageBox.Show("Please select Satrt Point Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonSPVEL.Checked == true && textBoxSPVEL.Text == null)
+            {
+                MessageBox.Show("Please key in Start Point Velocity value.");
+                return;
+            }
+
+            if (radioButtonSPPOS.Checked == true && textBoxSPPOS.Text == null)
+            {
+                MessageBox.Show("Please key in Start Point Position value.");
+                return;
+            }
+
+            if (textBoxSPTime.Text == null)
+            {
+                MessageBox.Show("Please set Start Point time out value.");
+                return;
+            }
+
+            /////////////////////Point 2
+
+            if (checkBoxP2.Checked == false)
+            {
+                ConvertData(1);
+                return;
+            }
+
+            if (textBoxP2ACC.Text == null)
+            {
+                MessageBox.Show("Please key in Point 2 Acceleration value.");
+                return;
+            }
+
+            if (radioButtonP2VEL.Checked == false && radioButtonP2POS.Checked == false)
+            {
+                MessageBox.Show("Please select Point 2 Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonP2VEL.Checked == true && textBoxP2VEL.Text == null)
+            {
+                MessageBox.Show("Please key in Point 2 Velocity value.");
+                return;
+            }
+
+            if (radioButtonP2POS.Checked == true && textBoxP2POS.Text == null)
+            {
+                MessageBox.Show("Please key in Point 2 Position value.");
+                return;
+            }
+
+            if (textBoxP2Time.Text == null)
+            {
+                MessageBox.Show("Please set Point 2 time out value.");
+                return;
+            }
+
+            //////////// Point 3
+            if (checkBoxP3.Checked == false)
+            {
+                ConvertData(2);
+                return;
+            }
+
+            if (textBoxP3ACC.Text == null)
+            {
+                MessageBox.Show("Please key in Point 3 Acceleration value.");
+                return;
+            }
+
+            if (radioButtonP3VEL.Checked == false && radioButtonP3POS.Checked == false)
+            {
+                MessageBox.Show("Please select Point 3 Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonP3VEL.Checked == true && textBoxP3VEL.Text == null)
+            {
+                MessageBox.Show("Please key in Point 3 Velocity value.");
+                return;
+            }
+
+            if (radioButtonP3POS.Checked == true && textBoxP3POS.Text == null)
+            {
+                MessageBox.Show("Please key in Point 3 Position value.");
+                return;
+            }
+
+            if (textBoxP3Time.Text == null)
+            {
+                MessageBox.Show("Please set Point 3 time out value.");
+                return;
+            }
+
+            ///////////////Point 4
+            if (checkBoxP4.Checked == false)
+            {
+                ConvertData(3);
+                return;
+            }
+
+            if (textBoxP4ACC.Text == null)
+            {
+                MessageBox.Show("Please key in Point 4 Acceleration value.");
+                return;
+            }
+
+            if (radioButtonP4VEL.Checked == false && radioButtonP4POS.Checked == false)
+            {
+                MessageBox.Show("Please select Point 4 Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonP4VEL.Checked == true && textBoxP4VEL.Text == null)
+            {
+                MessageBox.Show("Please key in Point 4 Velocity value.");
+                return;
+            }
+
+            if (radioButtonP4POS.Checked == true && textBoxP4POS.Text == null)
+            {
+                MessageBox.Show("Please key in Point 4 Position value.");
+                return;
+            }
+
+            if (textBoxP4Time.Text == null)
+            {
+                MessageBox.Show("Please set Point 4 time out value.");
+                return;
+            }
+
+            //////////////// Point 5
+            if (checkBoxP5.Checked == false)
+            {
+                ConvertData(4);
+                return;
+            }
+
+            if (textBoxP5ACC.Text == null)
+            {
+                MessageBox.Show("Please key in Point 5 Acceleration value.");
+                return;
+            }
+
+            if (radioButtonP5VEL.Checked == false && radioButtonP5POS.Checked == false)
+            {
+                MessageBox.Show("Please select Point 5 Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonP5VEL.Checked == true && textBoxP5VEL.Text == null)
+            {
+                MessageBox.Show("Please key in Point 5 Velocity value.");
+                return;
+            }
+
+            if (radioButtonP5POS.Checked == true && textBoxP5POS.Text == null)
+            {
+                MessageBox.Show("Please key in Point 5 Position value.");
+                return;
+            }
+
+            if (textBoxP5Time.Text == null)
+            {
+                MessageBox.Show("Please set Point 5 time out value.");
+                return;
+            }
+
+            ///////////////
+            if (checkBoxP6.Checked == false)
+            {
+                ConvertData(5);
+                return;
+            }
+
+            if (textBoxP6ACC.Text == null)
+            {
+                MessageBox.Show("Please key in Point 6 Acceleration value.");
+                return;
+            }
+
+            if (radioButtonP6VEL.Checked == false && radioButtonP6POS.Checked == false)
+            {
+                MessageBox.Show("Please select Point 6 Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonP6VEL.Checked == true && textBoxP6VEL.Text == null)
+            {
+                MessageBox.Show("Please key in Point 6 Velocity value.");
+                return;
+            }
+
+            if (radioButtonP6POS.Checked == true && textBoxP6POS.Text == null)
+            {
+                MessageBox.Show("Please key in Point 6 Position value.");
+                return;
+            }
+
+            if (textBoxP6Time.Text == null)
+            {
+                MessageBox.Show("Please set Point 6 time out value.");
+                return;
+            }
+            /////////////
+
+            if (checkBoxP7.Checked == false)
+            {
+                ConvertData(6);
+                return;
+            }
+
+            if (textBoxP7ACC.Text == null)
+            {
+                MessageBox.Show("Please key in Point 7 Acceleration value.");
+                return;
+            }
+
+            if (radioButtonP7VEL.Checked == false && radioButtonP7POS.Checked == false)
+            {
+                MessageBox.Show("Please select Point 7 Velocity or Position.");
+                return;
+            }
+
+            if (radioButtonP7VEL.Checked == true && textBoxP7VEL.Text == null)
+            {
+                MessageBox.Show("Please key in Point 7 Velocity value.");
+                return;
+            }
+
+            if (radioButtonP7POS.Checked == true && textBoxP7POS.Text == null)
+            {
+                MessageBox.Show("Please key in Point 7 Position value.");
+                return;
+            }
+
+            if (textBoxP7Time.Text == null)
+            {
+                MessageBox.Show("Please set Point 7 time out value.");
+                return;
+            }
+
+            ConvertData(7);
+        }
+
+        void ConvertData(short PointNumber)
+        {
+            short data;
+
+            data = Convert.ToInt16(textBoxSPACC.Text);
+            if (data <= 0)
+            {
+                MessageBox.Show("Start Point Acceleration must be a positive value.");
+                return;
+            }
+            Register[48] = data;
+
+            if (radioButtonSPVEL.Checked)
+            {
+                Register[49] = Convert.ToInt16(textBoxSPVEL.Text);
+            }
+            else
+            {
+                Register[50] = Convert.ToInt16(textBoxSPPOS.Text);
+            }
+
+            data = Convert.ToInt16(textBoxSPTime.Text);
+            if (data <= 0)
+            {
+                MessageBox.Show("Start Point Time out must be a positive value.");
+                return;
+            }
+            Register[51] = data;
+
+            if (PointNumber > 1)
+            {
+                data = Convert.ToInt16(textBoxP2ACC.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 2 Acceleration must be a positive value.");
+                    return;
+                }
+                Register[52] = data;
+
+                if (radioButtonP2VEL.Checked)
+                {
+                    Register[53] = Convert.ToInt16(textBoxP2VEL.Text);
+                }
+                else
+                {
+                    Register[54] = Convert.ToInt16(textBoxP2POS.Text);
+                }
+
+                data = Convert.ToInt16(textBoxP2Time.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 2 Time out must be a positive value.");
+                    return;
+                }
+                Register[55] = data;
+            }
+
+            if (PointNumber > 2)
+            {
+                data = Convert.ToInt16(textBoxP3ACC.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 3 Acceleration must be a positive value.");
+                    return;
+                }
+                Register[56] = data;
+
+                if (radioButtonP3VEL.Checked)
+                {
+                    Register[57] = Convert.ToInt16(textBoxP3VEL.Text);
+                }
+                else
+                {
+                    Register[58] = Convert.ToInt16(textBoxP3POS.Text);
+                }
+
+                data = Convert.ToInt16(textBoxP3Time.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 3 Time out must be a positive value.");
+                    return;
+                }
+                Register[59] = data;
+            }
+
+            if (PointNumber > 3)
+            {
+                data = Convert.ToInt16(textBoxP4ACC.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 4 Acceleration must be a positive value.");
+                    return;
+                }
+                Register[60] = data;
+
+                if (radioButtonP4VEL.Checked)
+                {
+                    Register[61] = Convert.ToInt16(textBoxP4VEL.Text);
+                }
+                else
+                {
+                    Register[62] = Convert.ToInt16(textBoxP4POS.Text);
+                }
+
+                data = Convert.ToInt16(textBoxP4Time.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 4 Time out must be a positive value.");
+                    return;
+                }
+                Register[63] = data;
+            }
+
+            if (PointNumber > 4)
+            {
+                data = Convert.ToInt16(textBoxP5ACC.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 5 Acceleration must be a positive value.");
+                    return;
+                }
+                Register[64] = data;
+
+                if (radioButtonP5VEL.Checked)
+                {
+                    Register[65] = Convert.ToInt16(textBoxP5VEL.Text);
+                }
+                else
+                {
+                    Register[66] = Convert.ToInt16(textBoxP5POS.Text);
+                }
+
+                data = Convert.ToInt16(textBoxP5Time.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 5 Time out must be a positive value.");
+                    return;
+                }
+                Register[67] = data;
+            }
+
+            if (PointNumber > 5)
+            {
+                data = Convert.ToInt16(textBoxP6ACC.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 6 Acceleration must be a positive value.");
+                    return;
+                }
+                Register[68] = data;
+
+                if (radioButtonP6VEL.Checked)
+                {
+                    Register[69] = Convert.ToInt16(textBoxP6VEL.Text);
+                }
+                else
+                {
+                    Register[70] = Convert.ToInt16(textBoxP6POS.Text);
+                }
+
+                data = Convert.ToInt16(textBoxP6Time.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 6 Time out must be a positive value.");
+                    return;
+                }
+                Register[71] = data;
+            }
+
+            if (PointNumber > 6)
+            {
+                data = Convert.ToInt16(textBoxP7ACC.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 7 Acceleration must be a positive value.");
+                    return;
+                }
+                Register[72] = data;
+
+                if (radioButtonP7VEL.Checked)
+                {
+                    Register[73] = Convert.ToInt16(textBoxP7VEL.Text);
+                }
+                else
+                {
+                    Register[74] = Convert.ToInt16(textBoxP7POS.Text);
+                }
+
+                data = Convert.ToInt16(textBoxP7Time.Text);
+                if (data <= 0)
+                {
+                    MessageBox.Show("Point 7 Time out must be a positive value.");
+                    return;
+                }
+                Register[75] = data;
+            }
+
+            commandManager.DownloadRecipe((ushort)ModbusID, (ushort)PointNumber, Register, Coil);
+        }
+
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBox1.Checked == true)
+            {
+                commandManager.SetSingleCoil((ushort)ModbusID, 7, false);
+                commandManager.SetSingleCoil((ushort)ModbusID, 6, true);
+            }
+            else
+            {
+                commandManager.SetSingleCoil((ushort)ModbusID, 7, true);
+            }
+        }
+
+        private void checkBoxStopOP_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBoxStopOP.Checked == true)
+            {
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)286, false);
+            }
+            else
+            {
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)286, true);
+            }
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            if (radioButtonID.Checked)
+            {
+                Register[360] = 0;
+                Register[376] = 0;
+                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
+                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+            }
+            radioButtonID.Checked = true;
+            radioButtonRP.Checked = false;
+        }
+
+        private void buttonEMS_Click(object sender, EventArgs e)
+        {
+            if (radioButtonID.Checked)
+            {
+                Register[360] = 0;
+                Register[376] = 0;
+                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
+                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+            }
+            radioButtonID.Checked = true;
+            radioButtonRP.Checked = false;
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+
+
+            Register[360] = 0;
+            Register[376] = 0;
+            commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
+            commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+
+            radioButtonID.Checked = true;
+            radioButtonRP.Checked = false;
+
+        }
+
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton1.Checked == true)
+            {
+                textBox3.Text = "Two brushed motors are allowed to be connected to zendaZa. ";
+            }
+            Register[39] = 1;
+            Register[264] = 1;
+
+            All_Selected();
+        }
+
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton2.Checked == true)
+            {
+                textBox3.Text = "Only one stepper motor is allowed to connected to zendaZa. Both CH1 and CH2 connectors are used for motor connection";
+            }
+            Register[39] = 2;
+            Register[264] = 2;
+
+            All_Selected();
+        }
+
+        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton3.Checked == true)
+            {
+                textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa. Both CH1 and CH2 connectors are used for motor connection";
+            }
+            Register[39] = 3;
+            Register[264] = 3;
+
+            All_Selected();
+        }
+
+        private void radioButton3_CheckedChanged_1(object sender, EventArgs e)
+        {
+            if (radioButton3.Checked == true)
+            {
+                textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa. Both CH1 and CH2 connectors are used for motor connection";
+            }
+            Register[39] = 3;
+            Register[264] = 3;
+
+            All_Selected();
+        }
+
+        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton4.Checked == true)
+            {
+                textBox3.Text = "Two Solenoid motors are allowed to be connected to zendaZa. Only PWM control is used in this profile";
+            }
+            Register[39] = 4;
+            Register[264] = 4;
+
+            All_Selected();
+        }
+
+        private void radioButton5_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton5.Checked == true)
+            {
+                textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa.";
+            }
+            Register[39] = 5;
+
+            All_Selected();
+        }
+
+        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        {
+            Register[39] = 6;
+            Register[264] = 6;
+
+            All_Selected();
+        }
+
+        private void radioButton7_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton7.Checked == true)
+            {
+                textBox3.Text = "Two brushed motors are used in this profile. The IO configuration is fixed and It is only operated by modbus commands.";
+            }
+            Register[39] = 7;
+            Register[264] = 7;
+
+            All_Selected();
+        }
+
+        private void radioButton10_CheckedChanged(object sender, EventArgs e)
+        {
+            Register[41] = 0;
+
+            All_Selected();
+        }
+
+        private void radioButton11_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton11.Checked == true)
+            {
+                textBox3.Text = "Make sure the motor's encoder is connected to encoder signal input port.";
+            }
+            Register[41] = 1;
+
+            All_Selected();
+        }
+
+        private void radioButton12_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton12.Checked == true)
+            {
+                textBox3.Text = "Make sure the analog feedback is connected to encoder signal input port.";
+            }
+            Register[41] = 2;
+
+            All_Selected();
+        }
+
+        private void radioButton13_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton13.Checked == true)
+            {
+                textBox3.Text = "This profile is used for the linear actuator applications which have both feedback.";
+            }
+            Register[41] = 3;
+
+            All_Selected();
+        }
+
+        private void radioButtonSC_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonSC.Checked == true)
+            {
+                textBox3.Text = "In this mode, motor speed can be controlled. If there is no feedback, only the PWM power can be controlled. Otherwise, both PWM and actual speed can be controlled.";
+            }
+            Register[40] = 0;
+
+            All_Selected();
+        }
+
+        private void radioButtonPC_CheckedChanged(object sender, EventArgs e)
+        {
+
+            if (radioButtonPC.Checked == true)
+            {
+                textBox3.Text = "Only motors with feedback can be used in this mode.";
+            }
+            Register[40] = 1;
+
+            All_Selected();
+        }
+
+        private void radioButton21_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton_ON_OFF.Checked == true)
+            {
+                textBox3.Text = "In this mode, Motors work in the rated speed or PWM which can be configured in the parameters page.";
+            }
+            Register[40] = 2;
+
+            All_Selected();
+        }
+
+        private void radioButton31_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton31.Checked == true)
+            {
+                textBox3.Text = "The value of speed, position or PWM will be received from modbus communication port. External controller is required.";
+            }
+        }
+
+        private void radioButton27_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton27.Checked == true)
+            {
+                textBox3.Text = "The value of speed, position or PWM will be received from modbus communication port. External controller is required.";
+            }
+        }
+
+        private void radioButton35_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton35.Checked == true)
+            {
+                textBox3.Text = "The motors will start running once the zendaZa powered on.";
+            }
+        }
+
+        private void radioButton38_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton38.Checked == true)
+            {
+                textBox3.Text = "The motors will start running once the zendaZa powered on.";
+            }
+        }
+
+        private void radioButton37_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton37.Checked == true)
+            {
+                textBox3.Text = "The On/Off command will be received by modbus.";
+            }
+        }
+
+        private void radioButton34_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButton34.Checked == true)
+            {
+                textBox3.Text = "The On/Off command will be received by modbus.";
+            }
+        }
+
+        private void buttonReadProfile_Click(object sender, EventArgs e)
+        {
+            int temp_reg;
+            bool ret;
+
+            ret = commandManager.ReadDeviceParameters((ushort)ModbusID, ref Register);
+            if (ret == false)
+            {
+                pictureBox6.Image = global::zendaZa.Properties.Resources.red;
+            }
+
+            short pd = (short)Register[39];
+            switch (pd)
+            {
+                case 1:
+                    radioButton1.Checked = true;
+                    break;
+                case 2:
+                    radioButton2.Checked = true;
+                    break;
+                case 3:
+                    radioButton3.Checked = true;
+                    break;
+                case 4:
+                    radioButton4.Checked = true;
+                    break;
+                case 5:
+                    radioButton5.Checked = true;
+                    break;
+                case 6:
+                    radioButton6.Checked = true;
+                    break;
+                case 7:
+                    radioButton7.Checked = true;
+                    break;
+            }
+
+            short od = (short)Register[40];
+            switch (od)
+            {
+                case 0:
+                    radioButtonSC.Checked = true;
+                    break;
+                case 1:
+                    radioButtonPC.Checked = true;
+                    break;
+                case 2:
+                    radioButton_ON_OFF.Checked = true;
+                    break;
+            }
+
+            switch (Register[41])
+            {
+                case 0:
+                    radioButton10.Checked = true;
+                    break;
+                case 1:
+                    radioButton11.Checked = true;
+                    break;
+                case 2:
+                    radioButton12.Checked = true;
+                    break;
+                case 3:
+                    radioButton13.Checked = true;
+                    break;
+            }
+
+            temp_reg = Register[45] & 0x000F;
+            switch (temp_reg)
+            {
+                case 0x0:
+                    radioButton33.Checked = true;
+                    break;
+                case 0x1:
+                    radioButton32.Checked = true;
+                    break;
+                case 0x2:
+                    radioButton31.Checked = true;
+                    break;
+            }
+
+            temp_reg = (Register[45] >> 4) & 0x000F;
+            switch (temp_reg)
+            {
+                case 0x0:
+                    radioButton29.Checked = true;
+                    break;
+                case 0x1:
+                    radioButton28.Checked = true;
+                    break;
+                case 0x2:
+                    radioButton27.Checked = true;
+                    break;
+            }
+
+            temp_reg = (Register[45] >> 8) & 0x000F;
+            switch (temp_reg)
+            {
+                case 0x0:
+                    radioButton35.Checked = true;
+                    break;
+                case 0x1:
+                    radioButton30.Checked = true;
+                    break;
+                case 0x2:
+                    radioButton37.Checked = true;
+                    break;
+            }
+
+            temp_reg = (Register[45] >> 12) & 0x000F;
+            switch (temp_reg)
+            {
+                case 0x0:
+                    radioButton38.Checked = true;
+                    break;
+                case 0x1:
+                    radioButton36.Checked = true;
+                    break;
+                case 0x2:
+                    radioButton34.Checked = true;
+                    break;
+            }
+        }
+
+        private void buttonSetProfile_Click(object sender, EventArgs e)
+        {
+            Register[45] = 0;
+            if (radioButton32.Checked)
+            {
+                Register[45] += 0x0001;
+            }
+            else if (radioButton31.Checked)
+            {
+                Register[45] += 0x0002;
+            }
+
+            if (radioButton28.Checked)
+            {
+                Register[45] += 0x0010;
+            }
+            else if (radioButton27.Checked)
+            {
+                Register[45] += 0x0020;
+            }
+
+            if (radioButton30.Checked)
+            {
+                Register[45] += 0x0100;
+            }
+            else if (radioButton37.Checked)
+            {
+                Register[45] += 0x0200;
+            }
+
+            if (radioButton36.Checked)
+            {
+                Register[45] += 0x1000;
+            }
+            else if(radioButton34.Checked)
+            {
+                Register[45] += 0x2000;
+            }
+
+            bool ret;
+
+            ret = commandManager.WriteDeviceParameters((ushort)ModbusID, Register);
+            if (ret == false)
+            {
+                pictureBox6.Image = global::zendaZa.Properties.Resources.red;
+            }
+
+            ret = commandManager.WriteSingleReg((ushort)ModbusID, (ushort)264, Register[264]);
+            if (ret == false)
+            {
+                pictureBox6.Image = global::zendaZa.Properties.Resources.red;
+            }
+
+            ret = commandManager.SaveDeviceEEPROM((ushort)ModbusID);
+            if (ret == false)
+            {
+                pictureBox5.Image = global::zendaZa.Properties.Resources.red;
+            }
+
+            ret = commandManager.SaveModuleEEPROM((ushort)ModbusID, 0);
+            if (ret == false)
+            {
+                pictureBox5.Image = global::zendaZa.Properties.Resources.red;
+            }
+                     
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            short addr; 
+
+            addr = Convert.ToInt16(textBox_TestCoilAddr.Text);
+            commandManager.WriteSingleReg((ushort)ModbusID, (ushort)100, addr);
+        }
+
+        private void radioButtonID_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonID.Checked)
+            {
+                commandManager.SetSingleCoil((ushort)ModbusID, 7, true);
+                groupBoxMC.Enabled = true;
+                button8.Enabled = true;
+                button13.Enabled = true;
+                buttonDownload.Enabled = true;
+                checkBox1.Enabled = true;
+                buttonReset.Enabled = true;
+                checkBoxStopOP.Enabled = true;
+                
+                zendaZa_State = 3;
+
+                Register[360] = 0;
+                Register[376] = 0;
+                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
+                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+            }
+            else
+            {
+                commandManager.SetSingleCoil((ushort)ModbusID, 7, false);
+                groupBoxMC.Enabled = false;
+                button8.Enabled = false;
+                button13.Enabled = false;
+                buttonDownload.Enabled = false;
+                checkBox1.Enabled = false;
+                buttonReset.Enabled = false;
+                checkBoxStopOP.Enabled = false;
+                
+                zendaZa_State = 1;
+            }
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            short addr;
+
+            addr = Convert.ToInt16(textBox_TestRegAddr.Text);
+            commandManager.WriteSingleReg((ushort)ModbusID, (ushort)104, addr);
+        }
+
+        private void radioButtonStep_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonStep.Checked)
+            {
+                // Modify target profile.
+                Tuning_Target_Profile = 0;
+
+                // Configure the chart setting.
+                chartFB.ChartAreas[0].AxisY.Maximum = 2 * Tuning_Peak_Value;
+                chartFB.ChartAreas[0].AxisY.Minimum = 0;
+
+                // Generate a new target profile
+                chartFB.Series["Profile"].Points.Clear();
+                chartFB.Series["Profile"].Points.AddXY(0, 0);
+
+                for (int i = 1; i < 1000; i++)
+                {
+                    chartFB.Series["Profile"].Points.AddXY(i, Tuning_Peak_Value);
+                }
+            }
+        }
+
+        private void radioButtonSin_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonSin.Checked)
+            {
+                // Modify target profile.
+                Tuning_Target_Profile = 1;               
+
+                // Configure the chart setting.
+                chartFB.ChartAreas[0].AxisY.Maximum = 2 * Tuning_Peak_Value;
+                chartFB.ChartAreas[0].AxisY.Minimum = -2 * Tuning_Peak_Value;
+
+                // Generate a new target profile
+                chartFB.Series["Profile"].Points.Clear();
+
+                double sinVal;
+
+                for (int i = 0; i < 1000; i++)
+                {
+                    sinVal = (float)Math.Sin(i * 2 * 3.141592653589793 / Tuning_Period) * Tuning_Peak_Value;
+                    chartFB.Series["Profile"].Points.AddXY(i, sinVal);
+
+                }
+            }
+
+        }
+
+        private void radioButtonTrian_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonTrian.Checked)
+            {
+                // Modify target profile.
+                Tuning_Target_Profile = 2;
+
+                // Configure the chart setting.
+                chartFB.ChartAreas[0].AxisY.Maximum = 2 * Tuning_Peak_Value;
+                chartFB.ChartAreas[0].AxisY.Minimum = -2 * Tuning_Peak_Value;
+
+                // Generate a new target profile
+                chartFB.Series["Profile"].Points.Clear();
+
+                double triVal;
+
+                for (int i = 0; i < 1000; i++)
+                {
+                    triVal = Tuning_Peak_Value * (4 * Math.Abs((Math.Round((float)i / (float)Tuning_Period + 0.25))
+                        - ((float)i / (float)Tuning_Period + 0.25)) - 1);
+                    chartFB.Series["Profile"].Points.AddXY(i, triVal);
+                }
+            }
+        }
+    }
+}
