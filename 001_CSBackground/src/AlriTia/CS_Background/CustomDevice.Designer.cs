@@ -66,6 +66,8 @@ namespace CustomDevice
             this.textBox_CoilValue3 = new System.Windows.Forms.TextBox();
             this.label_CoilAddr3 = new System.Windows.Forms.Label();
             this.button_RFTest = new System.Windows.Forms.Button();
+            this.button_SoundTest = new System.Windows.Forms.Button();
+            this.button_Stop = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // label1
@@ -505,11 +507,33 @@ namespace CustomDevice
             this.button_RFTest.UseVisualStyleBackColor = true;
             this.button_RFTest.Click += new System.EventHandler(this.button_RFTest_Click);
             // 
+            // button_SoundTest
+            // 
+            this.button_SoundTest.Location = new System.Drawing.Point(221, 488);
+            this.button_SoundTest.Name = "button_SoundTest";
+            this.button_SoundTest.Size = new System.Drawing.Size(84, 23);
+            this.button_SoundTest.TabIndex = 52;
+            this.button_SoundTest.Text = "Sound Test";
+            this.button_SoundTest.UseVisualStyleBackColor = true;
+            this.button_SoundTest.Click += new System.EventHandler(this.button_SoundTest_Click);
+            // 
+            // button_Stop
+            // 
+            this.button_Stop.Location = new System.Drawing.Point(321, 488);
+            this.button_Stop.Name = "button_Stop";
+            this.button_Stop.Size = new System.Drawing.Size(84, 23);
+            this.button_Stop.TabIndex = 53;
+            this.button_Stop.Text = "Stop";
+            this.button_Stop.UseVisualStyleBackColor = true;
+            this.button_Stop.Click += new System.EventHandler(this.button_Stop_Click);
+            // 
             // CustomDeviceForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 562);
+            this.Controls.Add(this.button_Stop);
+            this.Controls.Add(this.button_SoundTest);
             this.Controls.Add(this.button_RFTest);
             this.Controls.Add(this.textBox_CoilValue3);
             this.Controls.Add(this.label_CoilAddr3);
@@ -618,5 +642,7 @@ namespace CustomDevice
         private System.Windows.Forms.TextBox textBox_CoilValue3;
         private System.Windows.Forms.Label label_CoilAddr3;
         private System.Windows.Forms.Button button_RFTest;
+        private System.Windows.Forms.Button button_SoundTest;
+        private System.Windows.Forms.Button button_Stop;
     }
 }

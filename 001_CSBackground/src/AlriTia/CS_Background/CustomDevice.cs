@@ -71,11 +71,13 @@ namespace CustomDevice
             {
                 commandManager.modbus.WriteSingleCoil((byte)ModbusID, (ushort)(6), (bool)(true));
                 checkBox_Start.Text = "Stop";
+                timer_CustomDevice.Enabled = true;
             }
             else
             {
                 commandManager.modbus.WriteSingleCoil((byte)ModbusID, (ushort)(6), (bool)(false));
                 checkBox_Start.Text = "Start";
+                timer_CustomDevice.Enabled = false;
             }
         }
 
@@ -135,6 +137,8 @@ namespace CustomDevice
                 {
                     int todo = size - pos;
                     int did = m_AudioStream.Read(b, pos, todo);
+                    if (did == 0)
+                        break;
                     pos += did;
                 }
             }
@@ -362,7 +366,7 @@ namespace CustomDevice
             }
             catch (Exception) { return; }
             bool rc = false;
-            rc = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)StartAddr, (ushort)2, ref Register);
+            rc = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)StartAddr, (ushort)10, ref Register);
             if (!rc)
             {
                 textBox_Status.AppendText("Read Multiple Registers FAILED\r\n");
