@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -51,6 +53,19 @@ namespace Tests
         public static void Click(object form, string handler)
         {
             Call(form, handler, null, EventArgs.Empty);
+        }
+
+        // "green", "red" or "grey": the colour of the lamp that a picture box shows.
+        public static string Lamp(object form, string pictureBox)
+        {
+            Color c = ((Bitmap)((PictureBox)Ctl(form, pictureBox)).Image).GetPixel(8, 8);
+            return c.G > c.R + 50 ? "green" : c.R > c.G + 50 ? "red" : "grey";
+        }
+
+        // The text of the status bar that GUITools adds.
+        public static string StatusText(Form form)
+        {
+            return form.Controls.OfType<StatusStrip>().First().Items[1].Text;
         }
 
         // Runs action while a timer offers each tick to answer; answer returns true once it has closed the dialog.

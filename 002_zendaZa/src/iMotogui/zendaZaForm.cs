@@ -861,7 +861,6 @@ namespace zendaZa
                 radioButtonRP.Checked = true;
 
                 zendaZa_State = 0;
-                return;
             }
 
             switch (zendaZa_State)

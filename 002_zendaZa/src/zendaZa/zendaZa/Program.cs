@@ -5,6 +5,7 @@ namespace zendaZa
 {
     static class Program
     {
+        public static Background.Modbus sPort = new Background.Modbus();
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
@@ -13,6 +14,7 @@ namespace zendaZa
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            new CustomDevice.CustomDeviceForm().Show();
             Application.Run(new zendaZaForm());
         }
     }

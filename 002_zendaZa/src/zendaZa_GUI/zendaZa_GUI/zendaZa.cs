@@ -813,11 +813,6 @@ namespace zendaZa
 
         private int zendaZa_State; 
 
-        public zendaZaForm()
-        {
-            InitializeComponent();
-        }
-
         public String Version;
 
         private int Tuning_Peak_Value;
