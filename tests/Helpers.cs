@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -21,7 +22,7 @@ namespace Tests
             new Background.Modbus().PortInit();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             board.Stop();
         }
@@ -53,6 +54,24 @@ namespace Tests
         public static void Click(object form, string handler)
         {
             Call(form, handler, null, EventArgs.Empty);
+        }
+
+        // A user's click on an enabled button, through the handler that the designer wired.
+        public static void Press(object form, string button)
+        {
+            Control c = Ctl(form, button);
+            Assert.True(c.Enabled, button + " is disabled");
+            Call(c, "OnClick", EventArgs.Empty);
+        }
+
+        public static void Check(object form, string name, bool value = true)
+        {
+            Control c = Ctl(form, name);
+            Assert.True(c.Enabled, name + " is disabled");
+            if (c is RadioButton)
+                ((RadioButton)c).Checked = value;
+            else
+                ((CheckBox)c).Checked = value;
         }
 
         // "green", "red" or "grey": the colour of the lamp that a picture box shows.

@@ -171,7 +171,7 @@ namespace zendaZa
             //check all of fields are filled out correctly
 
             //Start Point
-            if (textBoxSPACC.Text == null)
+            if (textBoxSPACC.Text == "")
             {
                 MessageBox.Show("Please key in Start Point Acceleration value.");
                 return;
@@ -183,19 +183,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonSPVEL.Checked == true && textBoxSPVEL.Text == null)
+            if (radioButtonSPVEL.Checked == true && textBoxSPVEL.Text == "")
             {
                 MessageBox.Show("Please key in Start Point Velocity value.");
                 return;
             }
 
-            if (radioButtonSPPOS.Checked == true && textBoxSPPOS.Text == null)
+            if (radioButtonSPPOS.Checked == true && textBoxSPPOS.Text == "")
             {
                 MessageBox.Show("Please key in Start Point Position value.");
                 return;
             }
 
-            if (textBoxSPTime.Text == null)
+            if (textBoxSPTime.Text == "")
             {
                 MessageBox.Show("Please set Start Point time out value.");
                 return;
@@ -209,7 +209,7 @@ namespace zendaZa
                 return;
             }
 
-            if (textBoxP2ACC.Text == null)
+            if (textBoxP2ACC.Text == "")
             {
                 MessageBox.Show("Please key in Point 2 Acceleration value.");
                 return;
@@ -221,19 +221,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonP2VEL.Checked == true && textBoxP2VEL.Text == null)
+            if (radioButtonP2VEL.Checked == true && textBoxP2VEL.Text == "")
             {
                 MessageBox.Show("Please key in Point 2 Velocity value.");
                 return;
             }
 
-            if (radioButtonP2POS.Checked == true && textBoxP2POS.Text == null)
+            if (radioButtonP2POS.Checked == true && textBoxP2POS.Text == "")
             {
                 MessageBox.Show("Please key in Point 2 Position value.");
                 return;
             }
 
-            if (textBoxP2Time.Text == null)
+            if (textBoxP2Time.Text == "")
             {
                 MessageBox.Show("Please set Point 2 time out value.");
                 return;
@@ -246,7 +246,7 @@ namespace zendaZa
                 return;
             }
 
-            if (textBoxP3ACC.Text == null)
+            if (textBoxP3ACC.Text == "")
             {
                 MessageBox.Show("Please key in Point 3 Acceleration value.");
                 return;
@@ -258,19 +258,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonP3VEL.Checked == true && textBoxP3VEL.Text == null)
+            if (radioButtonP3VEL.Checked == true && textBoxP3VEL.Text == "")
             {
                 MessageBox.Show("Please key in Point 3 Velocity value.");
                 return;
             }
 
-            if (radioButtonP3POS.Checked == true && textBoxP3POS.Text == null)
+            if (radioButtonP3POS.Checked == true && textBoxP3POS.Text == "")
             {
                 MessageBox.Show("Please key in Point 3 Position value.");
                 return;
             }
 
-            if (textBoxP3Time.Text == null)
+            if (textBoxP3Time.Text == "")
             {
                 MessageBox.Show("Please set Point 3 time out value.");
                 return;
@@ -283,7 +283,7 @@ namespace zendaZa
                 return;
             }
 
-            if (textBoxP4ACC.Text == null)
+            if (textBoxP4ACC.Text == "")
             {
                 MessageBox.Show("Please key in Point 4 Acceleration value.");
                 return;
@@ -295,19 +295,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonP4VEL.Checked == true && textBoxP4VEL.Text == null)
+            if (radioButtonP4VEL.Checked == true && textBoxP4VEL.Text == "")
             {
                 MessageBox.Show("Please key in Point 4 Velocity value.");
                 return;
             }
 
-            if (radioButtonP4POS.Checked == true && textBoxP4POS.Text == null)
+            if (radioButtonP4POS.Checked == true && textBoxP4POS.Text == "")
             {
                 MessageBox.Show("Please key in Point 4 Position value.");
                 return;
             }
 
-            if (textBoxP4Time.Text == null)
+            if (textBoxP4Time.Text == "")
             {
                 MessageBox.Show("Please set Point 4 time out value.");
                 return;
@@ -320,7 +320,7 @@ namespace zendaZa
                 return;
             }
 
-            if (textBoxP5ACC.Text == null)
+            if (textBoxP5ACC.Text == "")
             {
                 MessageBox.Show("Please key in Point 5 Acceleration value.");
                 return;
@@ -332,19 +332,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonP5VEL.Checked == true && textBoxP5VEL.Text == null)
+            if (radioButtonP5VEL.Checked == true && textBoxP5VEL.Text == "")
             {
                 MessageBox.Show("Please key in Point 5 Velocity value.");
                 return;
             }
 
-            if (radioButtonP5POS.Checked == true && textBoxP5POS.Text == null)
+            if (radioButtonP5POS.Checked == true && textBoxP5POS.Text == "")
             {
                 MessageBox.Show("Please key in Point 5 Position value.");
                 return;
             }
 
-            if (textBoxP5Time.Text == null)
+            if (textBoxP5Time.Text == "")
             {
                 MessageBox.Show("Please set Point 5 time out value.");
                 return;
@@ -357,7 +357,7 @@ namespace zendaZa
                 return;
             }
 
-            if (textBoxP6ACC.Text == null)
+            if (textBoxP6ACC.Text == "")
             {
                 MessageBox.Show("Please key in Point 6 Acceleration value.");
                 return;
@@ -369,19 +369,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonP6VEL.Checked == true && textBoxP6VEL.Text == null)
+            if (radioButtonP6VEL.Checked == true && textBoxP6VEL.Text == "")
             {
                 MessageBox.Show("Please key in Point 6 Velocity value.");
                 return;
             }
 
-            if (radioButtonP6POS.Checked == true && textBoxP6POS.Text == null)
+            if (radioButtonP6POS.Checked == true && textBoxP6POS.Text == "")
             {
                 MessageBox.Show("Please key in Point 6 Position value.");
                 return;
             }
 
-            if (textBoxP6Time.Text == null)
+            if (textBoxP6Time.Text == "")
             {
                 MessageBox.Show("Please set Point 6 time out value.");
                 return;
@@ -394,7 +394,7 @@ namespace zendaZa
                 return;
             }
 
-            if (textBoxP7ACC.Text == null)
+            if (textBoxP7ACC.Text == "")
             {
                 MessageBox.Show("Please key in Point 7 Acceleration value.");
                 return;
@@ -406,19 +406,19 @@ namespace zendaZa
                 return;
             }
 
-            if (radioButtonP7VEL.Checked == true && textBoxP7VEL.Text == null)
+            if (radioButtonP7VEL.Checked == true && textBoxP7VEL.Text == "")
             {
                 MessageBox.Show("Please key in Point 7 Velocity value.");
                 return;
             }
 
-            if (radioButtonP7POS.Checked == true && textBoxP7POS.Text == null)
+            if (radioButtonP7POS.Checked == true && textBoxP7POS.Text == "")
             {
                 MessageBox.Show("Please key in Point 7 Position value.");
                 return;
             }
 
-            if (textBoxP7Time.Text == null)
+            if (textBoxP7Time.Text == "")
             {
                 MessageBox.Show("Please set Point 7 time out value.");
                 return;
@@ -624,6 +624,7 @@ namespace zendaZa
                 Register[75] = data;
             }
 
+            Coil[8] = checkBoxRepeat.Checked;
             commandManager.DownloadRecipe((ushort)ModbusID, (ushort)PointNumber, Register, Coil);
         }
 

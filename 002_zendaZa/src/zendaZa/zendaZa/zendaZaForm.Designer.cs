@@ -666,6 +666,10 @@ namespace zendaZa
             // tabPage3
             // 
             this.tabPage3.Controls.Add(this.groupBoxMC);
+            this.tabPage3.Controls.Add(this.button7);
+            this.tabPage3.Controls.Add(this.buttonV);
+            this.tabPage3.Controls.Add(this.buttonP);
+            this.tabPage3.Controls.Add(this.checkBox_Pos_Cycle);
             this.tabPage3.Controls.Add(this.groupBox6);
             this.tabPage3.Controls.Add(this.groupBox10);
             this.tabPage3.Controls.Add(this.button6);
@@ -2061,25 +2065,21 @@ namespace zendaZa
             this.groupBoxMC.Controls.Add(this.textBox21);
             this.groupBoxMC.Controls.Add(this.labelM1W);
             this.groupBoxMC.Controls.Add(this.textBoxM1W);
-            this.groupBoxMC.Controls.Add(this.button7);
             this.groupBoxMC.Controls.Add(this.labelM0V);
             this.groupBoxMC.Controls.Add(this.textBoxM0V);
             this.groupBoxMC.Controls.Add(this.labelM0VU);
             this.groupBoxMC.Controls.Add(this.labelM1V);
             this.groupBoxMC.Controls.Add(this.textBoxM1V);
             this.groupBoxMC.Controls.Add(this.labelM1VU);
-            this.groupBoxMC.Controls.Add(this.buttonV);
             this.groupBoxMC.Controls.Add(this.labelM0P);
             this.groupBoxMC.Controls.Add(this.textBoxM0P);
             this.groupBoxMC.Controls.Add(this.labelM0PU);
             this.groupBoxMC.Controls.Add(this.labelM1P);
             this.groupBoxMC.Controls.Add(this.textBoxM1P);
             this.groupBoxMC.Controls.Add(this.labelM1PU);
-            this.groupBoxMC.Controls.Add(this.buttonP);
-            this.groupBoxMC.Controls.Add(this.checkBox_Pos_Cycle);
             this.groupBoxMC.Location = new System.Drawing.Point(6, 6);
             this.groupBoxMC.Name = "groupBoxMC";
-            this.groupBoxMC.Size = new System.Drawing.Size(520, 150);
+            this.groupBoxMC.Size = new System.Drawing.Size(410, 116);
             this.groupBoxMC.TabIndex = 0;
             this.groupBoxMC.Text = "Manual Control";
             // 
@@ -2113,10 +2113,10 @@ namespace zendaZa
             // 
             // button7
             // 
-            this.button7.Location = new System.Drawing.Point(420, 20);
+            this.button7.Location = new System.Drawing.Point(426, 26);
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(90, 23);
-            this.button7.TabIndex = 4;
+            this.button7.TabIndex = 1;
             this.button7.Text = "Set PWM";
             this.button7.Click += new System.EventHandler(this.button7_Click);
             // 
@@ -2132,7 +2132,7 @@ namespace zendaZa
             this.textBoxM0V.Location = new System.Drawing.Point(105, 52);
             this.textBoxM0V.Name = "textBoxM0V";
             this.textBoxM0V.Size = new System.Drawing.Size(60, 20);
-            this.textBoxM0V.TabIndex = 6;
+            this.textBoxM0V.TabIndex = 5;
             // 
             // labelM0VU
             // 
@@ -2153,7 +2153,7 @@ namespace zendaZa
             this.textBoxM1V.Location = new System.Drawing.Point(300, 52);
             this.textBoxM1V.Name = "textBoxM1V";
             this.textBoxM1V.Size = new System.Drawing.Size(60, 20);
-            this.textBoxM1V.TabIndex = 9;
+            this.textBoxM1V.TabIndex = 8;
             // 
             // labelM1VU
             // 
@@ -2164,10 +2164,10 @@ namespace zendaZa
             // 
             // buttonV
             // 
-            this.buttonV.Location = new System.Drawing.Point(420, 50);
+            this.buttonV.Location = new System.Drawing.Point(426, 56);
             this.buttonV.Name = "buttonV";
             this.buttonV.Size = new System.Drawing.Size(90, 23);
-            this.buttonV.TabIndex = 11;
+            this.buttonV.TabIndex = 2;
             this.buttonV.Text = "Set Velocity";
             this.buttonV.Click += new System.EventHandler(this.buttonV_Click);
             // 
@@ -2183,7 +2183,7 @@ namespace zendaZa
             this.textBoxM0P.Location = new System.Drawing.Point(105, 82);
             this.textBoxM0P.Name = "textBoxM0P";
             this.textBoxM0P.Size = new System.Drawing.Size(60, 20);
-            this.textBoxM0P.TabIndex = 13;
+            this.textBoxM0P.TabIndex = 11;
             // 
             // labelM0PU
             // 
@@ -2204,7 +2204,7 @@ namespace zendaZa
             this.textBoxM1P.Location = new System.Drawing.Point(300, 82);
             this.textBoxM1P.Name = "textBoxM1P";
             this.textBoxM1P.Size = new System.Drawing.Size(60, 20);
-            this.textBoxM1P.TabIndex = 16;
+            this.textBoxM1P.TabIndex = 14;
             // 
             // labelM1PU
             // 
@@ -2215,19 +2215,19 @@ namespace zendaZa
             // 
             // buttonP
             // 
-            this.buttonP.Location = new System.Drawing.Point(420, 80);
+            this.buttonP.Location = new System.Drawing.Point(426, 86);
             this.buttonP.Name = "buttonP";
             this.buttonP.Size = new System.Drawing.Size(90, 23);
-            this.buttonP.TabIndex = 18;
+            this.buttonP.TabIndex = 3;
             this.buttonP.Text = "Move";
             this.buttonP.Click += new System.EventHandler(this.buttonP_Click);
             // 
             // checkBox_Pos_Cycle
             // 
             this.checkBox_Pos_Cycle.AutoSize = true;
-            this.checkBox_Pos_Cycle.Location = new System.Drawing.Point(10, 116);
+            this.checkBox_Pos_Cycle.Location = new System.Drawing.Point(426, 118);
             this.checkBox_Pos_Cycle.Name = "checkBox_Pos_Cycle";
-            this.checkBox_Pos_Cycle.TabIndex = 19;
+            this.checkBox_Pos_Cycle.TabIndex = 4;
             this.checkBox_Pos_Cycle.Text = "Position Cycle";
             // 
             // groupBox6
@@ -2243,7 +2243,7 @@ namespace zendaZa
             this.groupBox6.Location = new System.Drawing.Point(6, 162);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(256, 110);
-            this.groupBox6.TabIndex = 1;
+            this.groupBox6.TabIndex = 5;
             this.groupBox6.Text = "Motor 1 Status";
             // 
             // labelM0SP
@@ -2315,7 +2315,7 @@ namespace zendaZa
             this.groupBox10.Location = new System.Drawing.Point(270, 162);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(256, 110);
-            this.groupBox10.TabIndex = 2;
+            this.groupBox10.TabIndex = 6;
             this.groupBox10.Text = "Motor 2 Status";
             // 
             // labelM1SP
@@ -2379,7 +2379,7 @@ namespace zendaZa
             this.button6.Location = new System.Drawing.Point(6, 282);
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(100, 40);
-            this.button6.TabIndex = 3;
+            this.button6.TabIndex = 7;
             this.button6.Text = "Stop";
             this.button6.Click += new System.EventHandler(this.button6_Click);
             // 
@@ -2410,7 +2410,7 @@ namespace zendaZa
             this.textBox27.Name = "textBox27";
             this.textBox27.ReadOnly = true;
             this.textBox27.Size = new System.Drawing.Size(456, 20);
-            this.textBox27.TabIndex = 7;
+            this.textBox27.TabIndex = 11;
             // 
             // label24
             // 
@@ -2443,7 +2443,7 @@ namespace zendaZa
             this.groupBox4.Location = new System.Drawing.Point(590, 30);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(470, 48);
-            this.groupBox4.TabIndex = 10;
+            this.groupBox4.TabIndex = 14;
             this.groupBox4.Text = "Start Point";
             // 
             // label6
@@ -2539,7 +2539,7 @@ namespace zendaZa
             this.checkBoxP2.AutoSize = true;
             this.checkBoxP2.Location = new System.Drawing.Point(540, 102);
             this.checkBoxP2.Name = "checkBoxP2";
-            this.checkBoxP2.TabIndex = 11;
+            this.checkBoxP2.TabIndex = 15;
             this.checkBoxP2.Text = "P2";
             this.checkBoxP2.CheckedChanged += new System.EventHandler(this.checkBoxP2_CheckedChanged);
             // 
@@ -2560,7 +2560,7 @@ namespace zendaZa
             this.groupBoxP2.Location = new System.Drawing.Point(590, 82);
             this.groupBoxP2.Name = "groupBoxP2";
             this.groupBoxP2.Size = new System.Drawing.Size(470, 48);
-            this.groupBoxP2.TabIndex = 12;
+            this.groupBoxP2.TabIndex = 16;
             this.groupBoxP2.Text = "Point 2";
             // 
             // labelP2ACC
@@ -2656,7 +2656,7 @@ namespace zendaZa
             this.checkBoxP3.AutoSize = true;
             this.checkBoxP3.Location = new System.Drawing.Point(540, 154);
             this.checkBoxP3.Name = "checkBoxP3";
-            this.checkBoxP3.TabIndex = 13;
+            this.checkBoxP3.TabIndex = 17;
             this.checkBoxP3.Text = "P3";
             this.checkBoxP3.CheckedChanged += new System.EventHandler(this.checkBoxP3_CheckedChanged);
             // 
@@ -2677,7 +2677,7 @@ namespace zendaZa
             this.groupBoxP3.Location = new System.Drawing.Point(590, 134);
             this.groupBoxP3.Name = "groupBoxP3";
             this.groupBoxP3.Size = new System.Drawing.Size(470, 48);
-            this.groupBoxP3.TabIndex = 14;
+            this.groupBoxP3.TabIndex = 18;
             this.groupBoxP3.Text = "Point 3";
             // 
             // labelP3ACC
@@ -2773,7 +2773,7 @@ namespace zendaZa
             this.checkBoxP4.AutoSize = true;
             this.checkBoxP4.Location = new System.Drawing.Point(540, 206);
             this.checkBoxP4.Name = "checkBoxP4";
-            this.checkBoxP4.TabIndex = 15;
+            this.checkBoxP4.TabIndex = 19;
             this.checkBoxP4.Text = "P4";
             this.checkBoxP4.CheckedChanged += new System.EventHandler(this.checkBoxP4_CheckedChanged);
             // 
@@ -2794,7 +2794,7 @@ namespace zendaZa
             this.groupBoxP4.Location = new System.Drawing.Point(590, 186);
             this.groupBoxP4.Name = "groupBoxP4";
             this.groupBoxP4.Size = new System.Drawing.Size(470, 48);
-            this.groupBoxP4.TabIndex = 16;
+            this.groupBoxP4.TabIndex = 20;
             this.groupBoxP4.Text = "Point 4";
             // 
             // labelP4ACC
@@ -2890,7 +2890,7 @@ namespace zendaZa
             this.checkBoxP5.AutoSize = true;
             this.checkBoxP5.Location = new System.Drawing.Point(540, 258);
             this.checkBoxP5.Name = "checkBoxP5";
-            this.checkBoxP5.TabIndex = 17;
+            this.checkBoxP5.TabIndex = 21;
             this.checkBoxP5.Text = "P5";
             this.checkBoxP5.CheckedChanged += new System.EventHandler(this.checkBoxP5_CheckedChanged);
             // 
@@ -2911,7 +2911,7 @@ namespace zendaZa
             this.groupBoxP5.Location = new System.Drawing.Point(590, 238);
             this.groupBoxP5.Name = "groupBoxP5";
             this.groupBoxP5.Size = new System.Drawing.Size(470, 48);
-            this.groupBoxP5.TabIndex = 18;
+            this.groupBoxP5.TabIndex = 22;
             this.groupBoxP5.Text = "Point 5";
             // 
             // labelP5ACC
@@ -3007,7 +3007,7 @@ namespace zendaZa
             this.checkBoxP6.AutoSize = true;
             this.checkBoxP6.Location = new System.Drawing.Point(540, 310);
             this.checkBoxP6.Name = "checkBoxP6";
-            this.checkBoxP6.TabIndex = 19;
+            this.checkBoxP6.TabIndex = 23;
             this.checkBoxP6.Text = "P6";
             this.checkBoxP6.CheckedChanged += new System.EventHandler(this.checkBoxP6_CheckedChanged);
             // 
@@ -3028,7 +3028,7 @@ namespace zendaZa
             this.groupBoxP6.Location = new System.Drawing.Point(590, 290);
             this.groupBoxP6.Name = "groupBoxP6";
             this.groupBoxP6.Size = new System.Drawing.Size(470, 48);
-            this.groupBoxP6.TabIndex = 20;
+            this.groupBoxP6.TabIndex = 24;
             this.groupBoxP6.Text = "Point 6";
             // 
             // labelP6ACC
@@ -3124,7 +3124,7 @@ namespace zendaZa
             this.checkBoxP7.AutoSize = true;
             this.checkBoxP7.Location = new System.Drawing.Point(540, 362);
             this.checkBoxP7.Name = "checkBoxP7";
-            this.checkBoxP7.TabIndex = 21;
+            this.checkBoxP7.TabIndex = 25;
             this.checkBoxP7.Text = "P7";
             this.checkBoxP7.CheckedChanged += new System.EventHandler(this.checkBoxP7_CheckedChanged);
             // 
@@ -3145,7 +3145,7 @@ namespace zendaZa
             this.groupBoxP7.Location = new System.Drawing.Point(590, 342);
             this.groupBoxP7.Name = "groupBoxP7";
             this.groupBoxP7.Size = new System.Drawing.Size(470, 48);
-            this.groupBoxP7.TabIndex = 22;
+            this.groupBoxP7.TabIndex = 26;
             this.groupBoxP7.Text = "Point 7";
             // 
             // labelP7ACC
@@ -3241,7 +3241,7 @@ namespace zendaZa
             this.checkBoxRepeat.AutoSize = true;
             this.checkBoxRepeat.Location = new System.Drawing.Point(590, 398);
             this.checkBoxRepeat.Name = "checkBoxRepeat";
-            this.checkBoxRepeat.TabIndex = 23;
+            this.checkBoxRepeat.TabIndex = 27;
             this.checkBoxRepeat.Text = "Repeat";
             this.checkBoxRepeat.CheckedChanged += new System.EventHandler(this.checkBoxRepeat_CheckedChanged);
             // 
@@ -3250,7 +3250,7 @@ namespace zendaZa
             this.buttonDownload.Location = new System.Drawing.Point(670, 394);
             this.buttonDownload.Name = "buttonDownload";
             this.buttonDownload.Size = new System.Drawing.Size(90, 23);
-            this.buttonDownload.TabIndex = 24;
+            this.buttonDownload.TabIndex = 28;
             this.buttonDownload.Text = "Download";
             this.buttonDownload.Click += new System.EventHandler(this.buttonDownload_Click);
             // 
@@ -3259,7 +3259,7 @@ namespace zendaZa
             this.checkBox1.AutoSize = true;
             this.checkBox1.Location = new System.Drawing.Point(770, 398);
             this.checkBox1.Name = "checkBox1";
-            this.checkBox1.TabIndex = 25;
+            this.checkBox1.TabIndex = 29;
             this.checkBox1.Text = "Start Recipe";
             this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
@@ -3268,7 +3268,7 @@ namespace zendaZa
             this.buttonReset.Location = new System.Drawing.Point(880, 394);
             this.buttonReset.Name = "buttonReset";
             this.buttonReset.Size = new System.Drawing.Size(90, 23);
-            this.buttonReset.TabIndex = 26;
+            this.buttonReset.TabIndex = 30;
             this.buttonReset.Text = "Reset";
             // 
             // checkBoxStopOP
@@ -3276,7 +3276,7 @@ namespace zendaZa
             this.checkBoxStopOP.AutoSize = true;
             this.checkBoxStopOP.Location = new System.Drawing.Point(670, 428);
             this.checkBoxStopOP.Name = "checkBoxStopOP";
-            this.checkBoxStopOP.TabIndex = 27;
+            this.checkBoxStopOP.TabIndex = 31;
             this.checkBoxStopOP.Text = "Stop Output";
             this.checkBoxStopOP.CheckedChanged += new System.EventHandler(this.checkBoxStopOP_CheckedChanged);
             // 
@@ -3292,7 +3292,7 @@ namespace zendaZa
             this.button1.Location = new System.Drawing.Point(590, 424);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(70, 23);
-            this.button1.TabIndex = 29;
+            this.button1.TabIndex = 33;
             this.button1.Text = "Stop";
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
@@ -3302,7 +3302,7 @@ namespace zendaZa
             this.textBox1.Multiline = true;
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(470, 60);
-            this.textBox1.TabIndex = 30;
+            this.textBox1.TabIndex = 34;
             // 
             // label3
             // 

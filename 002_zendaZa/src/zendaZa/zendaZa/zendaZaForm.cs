@@ -113,7 +113,7 @@ namespace zendaZa
             {
                 commandManager.WriteMultiReg((ushort)ModbusID, (ushort)(384 + j * 30),  30, Register);
             }
-            iMototimer.Enabled = false;
+            iMototimer.Enabled =true;
         }
 
 
