@@ -58,13 +58,17 @@ namespace Tests
             reg[284] = 350;
             reg[283] = 1885;
             reg[46] = 1234;
-            reg[313] = 12;
+            reg[313] = 120;
             reg[264] = 2;
+            reg[36] = 150;
+            reg[37] = 250;
             Check(form, "radioButtonID");
             Press(form, "button8");
-            Assert.Equal(new[] { "500", "3.5", "188.5", "123.4", "120", "Stepper Motor" }, new[] { "textBoxP1", "textBoxP3", "textBoxP4",
+            Assert.Equal(new[] { "500", "3.5", "188.5", "123.4", "12", "Stepper Motor" }, new[] { "textBoxP1", "textBoxP3", "textBoxP4",
                 "textBoxP27", "textBox_StepperSupplyVoltage", "labelCurrentProfileName" }.Select(n => Ctl(form, n).Text));
             Assert.Equal("zendaZa: Read Parameters Success.", StatusText(form));
+            Click(form, "iMototimer_Tick");   // the monitor takes the rotation to linear ratios that Read brought
+            Assert.Equal(new[] { 1.5, 2.5 }, new[] { form.Rotation_To_Linear1, form.Rotation_To_Linear2 });
         }
 
         [Fact]
@@ -76,13 +80,34 @@ namespace Tests
             Assert.Equal("Please key in 1 Current Limit to Linear Ratio value.", MessageShown(() => Press(form, "button13")));
             Ctl(form, "textBoxP23").Text = "-5";
             Assert.Equal("The Motor 1 Current Limit should be a positive value.", MessageShown(() => Press(form, "button13")));
+            Ctl(form, "textBoxP23").Text = "15O";
+            Assert.Equal("Input string was not in a correct format.", MessageShown(() => Press(form, "button13")));
             Assert.False(coil[4] || coil[256]);
             Ctl(form, "textBoxP23").Text = "150";
             Ctl(form, "textBoxP27").Text = "12.5";
             Ctl(form, "textBox_StepperBackEMF").Text = "0.25";
+            Ctl(form, "textBox_StepperSupplyVoltage").Text = "24.5";
             Press(form, "button13");
-            Assert.Equal(new short[] { 150, 125, 25 }, new[] { reg[287], reg[46], reg[311] });
+            Assert.Equal(new short[] { 150, 125, 25, 245 }, new[] { reg[287], reg[46], reg[311], reg[313] });
             Assert.True(coil[4] && coil[256]);
+            Assert.Equal("zendaZa: Motion parameters saved.", StatusText(form));
+            board.Stop();
+            Press(form, "button13");
+            Assert.Equal("zendaZa: SaveModuleEEPROM FAILED", StatusText(form));
+        }
+
+        [Fact]
+        public void SaveWritesTheClampedRatedPwmAndADecimalMotor2Circumference()
+        {
+            foreach (int r in new[] { 277, 285, 284, 280, 293, 301, 300, 296, 36, 37, 42, 287, 303, 35, 34 })
+                reg[r] = 100;
+            Check(form, "radioButtonID");
+            Check(form, "checkBox_FeedBackFeature");
+            Press(form, "button8");
+            Ctl(form, "textBoxP8").Text = "1.5";
+            Ctl(form, "textBoxP14").Text = "188.5";
+            Assert.Null(MessageShown(() => Press(form, "button13")));
+            Assert.Equal(new short[] { 100, 1885 }, new[] { reg[32], reg[299] });
             Assert.Equal("zendaZa: Motion parameters saved.", StatusText(form));
         }
 
@@ -93,6 +118,11 @@ namespace Tests
             Check(form, "radioButton11");
             Check(form, "radioButtonSC");
             Check(form, "radioButton1");
+            foreach (string[] box in new[] { new[] { "textBoxM1W", "button7" }, new[] { "textBoxM1V", "buttonV" }, new[] { "textBoxM1P", "buttonP" } })
+            {
+                Ctl(form, box[0]).Text = "4O";
+                Assert.Equal("Input string was not in a correct format.", MessageShown(() => Press(form, box[1])));
+            }
             Ctl(form, "textBoxM1W").Text = "40";
             Press(form, "button7");
             Assert.True(reg[376] == 4000 && coil[291] && coil[275]);
@@ -130,6 +160,8 @@ namespace Tests
             Press(form, "buttonDownload");
             Assert.Equal(new short[] { 10, 100, 0, 5, 20, 0, 300, 6 }, reg.Skip(48).Take(8));
             Assert.Equal(new[] { true, false, false, true, true }, new[] { coil[48], coil[49], coil[56], coil[57], coil[8] });
+            Ctl(form, "textBoxP2Time").Text = "6.5";
+            Assert.Equal("Input string was not in a correct format.", MessageShown(() => Press(form, "buttonDownload")));
             Check(form, "checkBox1");
             Assert.True(coil[6] && !coil[7]);
             Check(form, "checkBox1", false);
@@ -161,6 +193,9 @@ namespace Tests
             Press(form, "buttonSetProfile");
             Assert.Equal(new short[] { 1, 0, 1, 0x1221, 1 }, new[] { reg[39], reg[40], reg[41], reg[45], reg[264] });
             Assert.True(coil[4] && coil[256]);
+            Check(form, "radioButton5");
+            Press(form, "buttonSetProfile");
+            Assert.Equal(new short[] { 5, 5 }, new[] { reg[39], reg[264] });
         }
 
         [Fact]
@@ -204,6 +239,9 @@ namespace Tests
             Check(form, "radioButtonTrian");
             Check(form, "radioButtonCTVelocity");
             Check(form, "radioButtonTOPWM");
+            Ctl(form, "textBoxPeak").Text = "1OO";
+            Assert.Equal("Input string was not in a correct format.", MessageShown(() => Press(form, "button5")));
+            Assert.True(((Timer)Field(form, "iMototimer")).Enabled);
             Ctl(form, "textBoxPeak").Text = "100";
             Ctl(form, "textBoxKP").Text = "1.5";
             Press(form, "button5");
@@ -220,10 +258,12 @@ namespace Tests
                 reg[1384 + i] = (short)i;
             Press(form, "buttonStart");
             Assert.True(coil[265]);
-            Assert.Equal(Enumerable.Range(0, 1000).Select(i => (double)(i / 10)), chart.Series["Feedback"].Points.Select(p => p.YValues[0]));
+            Assert.Equal(Enumerable.Range(0, 1000).Select(i => i / 10.0), chart.Series["Feedback"].Points.Select(p => p.YValues[0]));
             Assert.Equal("99.9", Ctl(form, "textBox5").Text);
             Check(form, "checkBox2");
             Assert.True(coil[277]);
+            Check(form, "checkBox2", false);
+            Assert.False(coil[277]);
         }
     }
 }

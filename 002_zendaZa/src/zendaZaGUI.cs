@@ -431,6 +431,8 @@ namespace zendaZa
         {
             short data;
 
+            try
+            {
             data = Convert.ToInt16(textBoxSPACC.Text);
             if (data <= 0)
             {
@@ -623,6 +625,12 @@ namespace zendaZa
                 }
                 Register[75] = data;
             }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             Coil[8] = checkBoxRepeat.Checked;
             commandManager.DownloadRecipe((ushort)ModbusID, (ushort)PointNumber, Register, Coil);
@@ -760,6 +768,7 @@ namespace zendaZa
                 textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa.";
             }
             Register[39] = 5;
+            Register[264] = 5;
 
             All_Selected();
         }
@@ -1101,7 +1110,15 @@ namespace zendaZa
         {
             short addr; 
 
-            addr = Convert.ToInt16(textBox_TestCoilAddr.Text);
+            try
+            {
+                addr = Convert.ToInt16(textBox_TestCoilAddr.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             commandManager.WriteSingleReg((ushort)ModbusID, (ushort)100, addr);
         }
 
@@ -1144,7 +1161,15 @@ namespace zendaZa
         {
             short addr;
 
-            addr = Convert.ToInt16(textBox_TestRegAddr.Text);
+            try
+            {
+                addr = Convert.ToInt16(textBox_TestRegAddr.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             commandManager.WriteSingleReg((ushort)ModbusID, (ushort)104, addr);
         }
 

@@ -12,16 +12,19 @@ namespace zendaZa
         private void button13_Click(object sender, EventArgs e)
         {
             bool status;
+            bool saved = true;
             short tempshort;
 
             /// Verification
+            try
+            {
             #region "Verification"
 
             if (textBoxP1.Enabled == true)
             {
                 if (textBoxP1.Text != "")
                 {
-                    tempshort = (short)Convert.ToInt32(textBoxP1.Text);
+                    tempshort = Convert.ToInt16(textBoxP1.Text);
                     if (tempshort > 20000)
                     {
                         MessageBox.Show("The Motor 1 acceleration is too high.");
@@ -46,7 +49,7 @@ namespace zendaZa
 
                 if (textBoxP2.Text != "")
                 {
-                    tempshort = (short)Convert.ToInt32(textBoxP2.Text);
+                    tempshort = Convert.ToInt16(textBoxP2.Text);
                     if (tempshort <= 1)		//for rotary motor
                     {
                         MessageBox.Show("The Motor 1 CPR should be bigger than 1.");
@@ -67,7 +70,7 @@ namespace zendaZa
                 if (textBoxP3.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP3.Text) * 100);
-                    if (tempshort < 0)
+                    if (tempshort <= 0)
                     {
                         MessageBox.Show("The Motor 1 Gear Ratio should be bigger than 0.");
                         return;
@@ -155,10 +158,7 @@ namespace zendaZa
                     {
                         tempshort = 0;
                     }
-                    else
-                    {
-                        Register[32] = tempshort;
-                    }
+                    Register[32] = tempshort;
                 }
                 else
                 {
@@ -209,7 +209,7 @@ namespace zendaZa
             {
                 if (textBoxP11.Text != "")
                 {
-                    tempshort = (short)Convert.ToInt32(textBoxP11.Text);
+                    tempshort = Convert.ToInt16(textBoxP11.Text);
                     if (tempshort > 20000)
                     {
                         MessageBox.Show("The Motor 2 acceleration is too high.");
@@ -234,7 +234,7 @@ namespace zendaZa
 
                 if (textBoxP12.Text != "")
                 {
-                    tempshort = (short)Convert.ToInt32(textBoxP12.Text);
+                    tempshort = Convert.ToInt16(textBoxP12.Text);
                     if (tempshort <= 1)		//for rotary motor
                     {
                         MessageBox.Show("The Motor 2 CPR should be bigger than 1.");
@@ -256,7 +256,7 @@ namespace zendaZa
                 if (textBoxP13.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP13.Text) * 100);
-                    if (tempshort < 0)
+                    if (tempshort <= 0)
                     {
                         MessageBox.Show("The Motor 2 Gear Ratio should be bigger than 0.");
                         return;
@@ -274,7 +274,7 @@ namespace zendaZa
             {
                 if (textBoxP14.Text != "")
                 {
-                    tempshort = (short)(Convert.ToInt32(textBoxP14.Text) * 10);
+                    tempshort = (short)(Convert.ToDouble(textBoxP14.Text) * 10);
                     if (tempshort <= 0)
                     {
                         MessageBox.Show("The Motor 2 Wheel Circumference should be a positive value.");
@@ -340,7 +340,7 @@ namespace zendaZa
             {
                 if (textBoxP18.Text != "")
                 {
-                    tempshort = (short)Convert.ToInt32(textBoxP18.Text);
+                    tempshort = Convert.ToInt16(textBoxP18.Text);
                     if (tempshort < 1)	//for stepper motor
                     {
                         MessageBox.Show("The Motor Steps can not be less than 1.");
@@ -696,7 +696,7 @@ namespace zendaZa
             if (!ConvertTextBoxToRegister(ref textBox_StepperBackEMF, 311, 100)) return;
 
             if (!ConvertTextBoxToRegister(ref textBox_StepperResistance, 312, 100)) return;
-            if (!ConvertTextBoxToRegister(ref textBox_StepperSupplyVoltage, 313, 0.1)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_StepperSupplyVoltage, 313, 10)) return;
             if (!ConvertTextBoxToRegister(ref textBox_MicroStep, 314, 1)) return;
 
             if (!ConvertTextBoxToRegister(ref textBox_U1_Offset, 307, 1)) return;
@@ -704,11 +704,18 @@ namespace zendaZa
             if (!ConvertTextBoxToRegister(ref textBox_U3_Offset, 309, 1)) return;
             if (!ConvertTextBoxToRegister(ref textBox_U4_Offset, 310, 1)) return;
             #endregion
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             /// Configurate Device
             status = commandManager.WriteMultiReg((UInt16)ModbusID, 267, 4, Register);
             if (!status)
             {
+                saved = false;
                 pictureBox5.Image = zendaZa.Properties.Resources.red;
                 m_GUITools.m_MainConnectionLight.Image = zendaZa.Properties.Resources.red;
             }
@@ -716,6 +723,7 @@ namespace zendaZa
             status = commandManager.WriteDeviceParameters((UInt16)ModbusID, Register);
             if (!status)
             {
+                saved = false;
                 MainLightShow("red");
                 MainStatusMessage("zendaZa: WriteDeviceParameters FAILED");
             }
@@ -723,6 +731,7 @@ namespace zendaZa
             status = commandManager.WriteModuleParameters((UInt16)ModbusID, 0, 0, Register);
             if (!status)
             {
+                saved = false;
                 MainLightShow("red");
                 MainStatusMessage("zendaZa: WriteModuleParameters 0 FAILED");
             }
@@ -730,6 +739,7 @@ namespace zendaZa
             status = commandManager.WriteModuleParameters((UInt16)ModbusID, 0, 1, Register);
             if (!status)
             {
+                saved = false;
                 MainLightShow("red");
                 MainStatusMessage("zendaZa: WriteModuleParameters 1 FAILED");
             }
@@ -737,6 +747,7 @@ namespace zendaZa
             status = commandManager.WriteModuleParameters((UInt16)ModbusID, 0, 2, Register);
             if (!status)
             {
+                saved = false;
                 MainLightShow("red");
                 MainStatusMessage("zendaZa: WriteModuleParameters 2 FAILED");
             }
@@ -744,6 +755,7 @@ namespace zendaZa
             status = commandManager.SaveDeviceEEPROM((UInt16)ModbusID);
             if (!status)
             {
+                saved = false;
                 MainLightShow("red");
                 MainStatusMessage("zendaZa: SaveDeviceEEPROM FAILED");
             }
@@ -751,11 +763,15 @@ namespace zendaZa
             status = commandManager.SaveModuleEEPROM((UInt16)ModbusID, 0);
             if (!status)
             {
+                saved = false;
                 MainLightShow("red");
                 MainStatusMessage("zendaZa: SaveModuleEEPROM FAILED");
             }
 
-            MainStatusMessage("zendaZa: Motion parameters saved.");
+            if (saved)
+            {
+                MainStatusMessage("zendaZa: Motion parameters saved.");
+            }
         }
 
         private bool ConvertTextBoxToRegister(ref TextBox tb, int RegAddr, double scale)
@@ -933,7 +949,7 @@ namespace zendaZa
 
             if (Register[36] != 0)
             {
-                Rotation_To_Linear1 = (Register[36]) / 100;
+                Rotation_To_Linear1 = (Register[36]) / 100.0;
             }
             else if ((Register[283] != 0) && (Register[284] != 0) && (Register[285] != 0))
             {
@@ -942,7 +958,7 @@ namespace zendaZa
 
             if (Register[37] != 0)
             {
-                Rotation_To_Linear2 = (Register[37]) / 100;
+                Rotation_To_Linear2 = (Register[37]) / 100.0;
             }
             else if ((Register[299] != 0) && (Register[300] != 0) && (Register[301] != 0))
             {

@@ -728,6 +728,8 @@ namespace zendaZa
 
 		private void button7_Click(object sender, System.EventArgs e)
 		{
+			try
+			{
 			if ( textBox21.Text != "")
 				Register [360] =(short) (int) (float.Parse(textBox21.Text)*100f);
 			else
@@ -750,12 +752,19 @@ namespace zendaZa
 					pictureBox6.Image = global::zendaZa.Properties.Resources.red;
 				}
 			}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void buttonV_Click(object sender, System.EventArgs e)
 		{
+			try
+			{
 			if ( textBoxM0V.Text != "")
-				Register [356] = System.Convert.ToInt16(textBoxM0V.Text);
+				Register [356] =(short) (int) (float.Parse(textBoxM0V.Text));
 			else
 				Register[356] = 0;
 			if (textBoxM1V.Enabled)
@@ -774,10 +783,17 @@ namespace zendaZa
 			{
 				pictureBox6.Image = global::zendaZa.Properties.Resources.red;
 			}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void buttonP_Click(object sender, System.EventArgs e)
 		{
+			try
+			{
 			if ( textBoxM0P.Text != "")
 			{
 				this.TargetPosition1 = float.Parse(textBoxM0P.Text);
@@ -821,6 +837,11 @@ namespace zendaZa
 			{
 				checkBox_Pos_Cycle.Checked = false;
 
+			}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -906,7 +927,7 @@ namespace zendaZa
 			textBox_SampleRate_CH2.Text = System.Convert.ToString(Register [316]);
 			textBox_StepperBackEMF.Text = System.Convert.ToString(Register [311]/100.0);
 			textBox_StepperResistance.Text = System.Convert.ToString(Register [312]/100.0);
-			textBox_StepperSupplyVoltage.Text = System.Convert.ToString(Register [313]/0.1);
+			textBox_StepperSupplyVoltage.Text = System.Convert.ToString(Register [313]/10.0);
 			textBox_MicroStep.Text = System.Convert.ToString(Register [314]);
 			textBox_U1_Offset.Text = System.Convert.ToString(Register [307]);
 			textBox_U2_Offset.Text = System.Convert.ToString(Register [308]);

@@ -13,6 +13,8 @@ namespace zendaZa
         private void button5_Click(object sender, EventArgs e)
         {
             iMototimer.Enabled = false;
+            try
+            {
             if (textBoxPeak.Text != "")
             {
                 Tuning_Peak_Value = Convert.ToInt16(textBoxPeak.Text);
@@ -36,6 +38,13 @@ namespace zendaZa
             if (textBoxKD.Text != "")
             {
                 Register[282] = (Int16)(Convert.ToDouble(textBoxKD.Text) * 100);
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                iMototimer.Enabled = true;
+                return;
             }
             commandManager.WriteModuleParameters((ushort)ModbusID, (ushort)0, (ushort)0, Register);
             bool a = commandManager.WriteMultiReg((ushort)ModbusID, (ushort)265, 2, Register);
@@ -76,7 +85,7 @@ namespace zendaZa
                 chartFB.Series["Profile"].Points.AddXY(0, 0);
                 chartFB.ChartAreas[0].AxisY.Interval = Tuning_Pos_Value;
                 Register[384] = 0;
-                for (int i = 1; i < 999; i++)
+                for (int i = 1; i < 1000; i++)
                 {
                     Register[384 + i] = (Int16)(Tuning_Pos_Value * 10);
                     chartFB.Series["Profile"].Points.AddXY(i, (Register[384 + i] / 10));
@@ -90,7 +99,7 @@ namespace zendaZa
                 chartFB.Series["Profile"].Points.Clear();
                 chartFB.Series["Profile"].Points.AddXY(0, 0);
                 Register[384] = 0;
-                for (int i = 1; i < 999; i++)
+                for (int i = 1; i < 1000; i++)
                 {
                     if ((Tuning_Acc * i / 500) < Tuning_Peak_Value)
                     {
@@ -178,7 +187,7 @@ namespace zendaZa
             }
             for (int i = 0; i < 1000; i++)
             {
-                chartFB.Series["Feedback"].Points.AddXY(i, Register[1384 + i] / 10);
+                chartFB.Series["Feedback"].Points.AddXY(i, Register[1384 + i] / 10.0);
             }
 
             textBox5.Text = Convert.ToString(Register[2383] / 10.0);
@@ -226,7 +235,7 @@ namespace zendaZa
 
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
-            commandManager.SetSingleCoil((ushort)ModbusID, (ushort)277, true);
+            commandManager.SetSingleCoil((ushort)ModbusID, (ushort)277, checkBox2.Checked);
         }
 
         private void radioButtonRP_CheckedChanged(object sender, EventArgs e)
@@ -263,6 +272,7 @@ namespace zendaZa
                 {
                     MainLightShow("red");
                     MainStatusMessage("zendaZa: ReadMultiReg FAILED");
+                    return;
                 }
 
                 labelCurrentProfileNo.Text = Convert.ToString(Register[264]);
