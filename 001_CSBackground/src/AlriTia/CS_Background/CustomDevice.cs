@@ -161,6 +161,7 @@ namespace CustomDevice
                 catch (InvalidOperationException)
                 {
                     m_AudioStream = null;
+                    System.Runtime.InteropServices.Marshal.Copy(b, 0, data, size);
                     return;
                 }
             }
@@ -252,12 +253,12 @@ namespace CustomDevice
                 try
                 {
                     WaveLib.WaveStream s = new WaveLib.WaveStream(OpenDlg.FileName);
+                    m_AudioStream = s;
                     if (s.Length <= 0)
                         throw new Exception("Invalid WAV file");
                     m_Format = s.Format;
                     if (m_Format.wFormatTag != (short)WaveFormats.Pcm && m_Format.wFormatTag != (short)WaveFormats.Float)
                         throw new Exception("Olny PCM files are supported");
-                    m_AudioStream = s;
                 }
                 catch (Exception x)
                 {
@@ -364,7 +365,7 @@ namespace CustomDevice
                 ModbusID = Convert.ToInt16(textBox_ModBusID.Text);
                 StartAddr = Convert.ToInt16(textBox_RegisterStartAddr.Text);
             }
-            catch (Exception) { return; }
+            catch (Exception x) { textBox_Status.AppendText(x.Message + "\r\n"); return; }
             bool rc = false;
             rc = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)StartAddr, (ushort)10, ref Register);
             if (!rc)
@@ -418,7 +419,7 @@ namespace CustomDevice
                 ModbusID = Convert.ToInt16(textBox_ModBusID.Text);
                 StartAddr = Convert.ToInt16(textBox_CoilStartAddr.Text);
             }
-            catch (Exception) { return; }
+            catch (Exception x) { textBox_Status.AppendText(x.Message + "\r\n"); return; }
             bool rc = false;
             rc = commandManager.modbus.ReadMultiCoil((byte)ModbusID, (ushort)StartAddr, (ushort)4, ref Coil);
             if (!rc)
@@ -450,7 +451,7 @@ namespace CustomDevice
                 ModbusID = Convert.ToInt16(textBox_ModBusID.Text);
                 StartAddr = Convert.ToInt16(textBox_RegisterStartAddr.Text);
             }
-            catch (Exception) { return; }
+            catch (Exception x) { textBox_Status.AppendText(x.Message + "\r\n"); return; }
             commandManager.modbus.Comm_Test();
         }
         #endregion
