@@ -3,7 +3,7 @@ using System;
 namespace Background
 {
     /// <summary>
-    /// The board's commands, each made of Modbus requests on the register map of zendaZa.cs;
+    /// The board's commands, each made of Modbus requests on the register map in zendaZa/zendaZaForm.Declarations.cs;
     /// true only when every request succeeded.
     /// </summary>
     public class CommandManager
