@@ -9,13 +9,13 @@ using static Tests.UI;
 namespace Tests
 {
     // The zendaZa window, shown (and so loaded) as the program shows it, against the stand-in board (id 0).
-    public class ZendaZaJobTests : BoardTest
+    public class ZendaZaFormTests : BoardTest
     {
         private readonly zendaZaForm form = new zendaZaForm();
         private readonly short[] reg;
         private readonly bool[] coil;
 
-        public ZendaZaJobTests()
+        public ZendaZaFormTests()
         {
             form.Show();
             reg = board.Registers(0);
