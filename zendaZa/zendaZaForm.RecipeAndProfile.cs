@@ -18,7 +18,7 @@ namespace zendaZa
             textBoxP4POS.Enabled = true;
             labelP4POSUnit.Enabled = true;
 
-            Coil[59] = true;
+            Coil[COIL_P4_VEL] = true;
 
         }
 
@@ -34,7 +34,7 @@ namespace zendaZa
 
                 checkBoxP6.Enabled = true;
 
-                Coil[51] = true;
+                Coil[COIL_POINT5] = true;
             }
             else
             {
@@ -45,7 +45,7 @@ namespace zendaZa
                 checkBoxP7.Checked = false;
                 checkBoxP7.Enabled = false;
 
-                Coil[51] = false;
+                Coil[COIL_POINT5] = false;
             }
         }
 
@@ -56,7 +56,7 @@ namespace zendaZa
             textBoxP5POS.Enabled = false;
             labelP5POSUnit.Enabled = false;
 
-            Coil[60] = false;
+            Coil[COIL_P5_VEL] = false;
         }
 
         private void radioButtonP5POS_CheckedChanged(object sender, EventArgs e)
@@ -66,7 +66,7 @@ namespace zendaZa
             textBoxP5POS.Enabled = true;
             labelP5POSUnit.Enabled = true;
 
-            Coil[60] = true;
+            Coil[COIL_P5_VEL] = true;
         }
 
         private void checkBoxP6_CheckedChanged(object sender, EventArgs e)
@@ -81,7 +81,7 @@ namespace zendaZa
 
                 checkBoxP7.Enabled = true;
 
-                Coil[52] = true;
+                Coil[COIL_POINT6] = true;
             }
             else
             {
@@ -90,7 +90,7 @@ namespace zendaZa
                 checkBoxP7.Checked = false;
                 checkBoxP7.Enabled = false;
 
-                Coil[52] = false;
+                Coil[COIL_POINT6] = false;
             }
         }
 
@@ -101,7 +101,7 @@ namespace zendaZa
             textBoxP6POS.Enabled = false;
             labelP6POSUnit.Enabled = false;
 
-            Coil[61] = false;
+            Coil[COIL_P6_VEL] = false;
         }
 
         private void radioButtonP6POS_CheckedChanged(object sender, EventArgs e)
@@ -111,7 +111,7 @@ namespace zendaZa
             textBoxP6POS.Enabled = true;
             labelP6POSUnit.Enabled = true;
 
-            Coil[61] = true;
+            Coil[COIL_P6_VEL] = true;
         }
 
         private void checkBoxP7_CheckedChanged(object sender, EventArgs e)
@@ -124,13 +124,13 @@ namespace zendaZa
                 textBoxP7POS.Enabled = false;
                 labelP7POSUnit.Enabled = false;
 
-                Coil[53] = true;
+                Coil[COIL_POINT7] = true;
             }
             else
             {
                 groupBoxP7.Enabled = false;
 
-                Coil[53] = false;
+                Coil[COIL_POINT7] = false;
             }
         }
 
@@ -141,7 +141,7 @@ namespace zendaZa
             textBoxP7POS.Enabled = false;
             labelP7POSUnit.Enabled = false;
 
-            Coil[62] = false;
+            Coil[COIL_P7_VEL] = false;
         }
 
         private void radioButtonP7POS_CheckedChanged(object sender, EventArgs e)
@@ -151,18 +151,18 @@ namespace zendaZa
             textBoxP7POS.Enabled = true;
             labelP7POSUnit.Enabled = true;
 
-            Coil[62] = true;
+            Coil[COIL_P7_VEL] = true;
         }
 
         private void checkBoxRepeat_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxRepeat.Checked == true)
             {
-                Coil[8] = true;
+                Coil[COIL_REPEAT_RECIPE] = true;
             }
             else
             {
-                Coil[8] = false;
+                Coil[COIL_REPEAT_RECIPE] = false;
             }
         }
 
@@ -439,15 +439,15 @@ namespace zendaZa
                 MessageBox.Show("Start Point Acceleration must be a positive value.");
                 return;
             }
-            Register[48] = data;
+            Register[SP_ACC] = data;
 
             if (radioButtonSPVEL.Checked)
             {
-                Register[49] = Convert.ToInt16(textBoxSPVEL.Text);
+                Register[SP_VEL] = Convert.ToInt16(textBoxSPVEL.Text);
             }
             else
             {
-                Register[50] = Convert.ToInt16(textBoxSPPOS.Text);
+                Register[SP_POS] = Convert.ToInt16(textBoxSPPOS.Text);
             }
 
             data = Convert.ToInt16(textBoxSPTime.Text);
@@ -456,7 +456,7 @@ namespace zendaZa
                 MessageBox.Show("Start Point Time out must be a positive value.");
                 return;
             }
-            Register[51] = data;
+            Register[SP_TIME] = data;
 
             if (PointNumber > 1)
             {
@@ -466,15 +466,15 @@ namespace zendaZa
                     MessageBox.Show("Point 2 Acceleration must be a positive value.");
                     return;
                 }
-                Register[52] = data;
+                Register[P2_ACC] = data;
 
                 if (radioButtonP2VEL.Checked)
                 {
-                    Register[53] = Convert.ToInt16(textBoxP2VEL.Text);
+                    Register[P2_VEL] = Convert.ToInt16(textBoxP2VEL.Text);
                 }
                 else
                 {
-                    Register[54] = Convert.ToInt16(textBoxP2POS.Text);
+                    Register[P2_POS] = Convert.ToInt16(textBoxP2POS.Text);
                 }
 
                 data = Convert.ToInt16(textBoxP2Time.Text);
@@ -483,7 +483,7 @@ namespace zendaZa
                     MessageBox.Show("Point 2 Time out must be a positive value.");
                     return;
                 }
-                Register[55] = data;
+                Register[P2_TIME] = data;
             }
 
             if (PointNumber > 2)
@@ -494,15 +494,15 @@ namespace zendaZa
                     MessageBox.Show("Point 3 Acceleration must be a positive value.");
                     return;
                 }
-                Register[56] = data;
+                Register[P3_ACC] = data;
 
                 if (radioButtonP3VEL.Checked)
                 {
-                    Register[57] = Convert.ToInt16(textBoxP3VEL.Text);
+                    Register[P3_VEL] = Convert.ToInt16(textBoxP3VEL.Text);
                 }
                 else
                 {
-                    Register[58] = Convert.ToInt16(textBoxP3POS.Text);
+                    Register[P3_POS] = Convert.ToInt16(textBoxP3POS.Text);
                 }
 
                 data = Convert.ToInt16(textBoxP3Time.Text);
@@ -511,7 +511,7 @@ namespace zendaZa
                     MessageBox.Show("Point 3 Time out must be a positive value.");
                     return;
                 }
-                Register[59] = data;
+                Register[P3_TIME] = data;
             }
 
             if (PointNumber > 3)
@@ -522,15 +522,15 @@ namespace zendaZa
                     MessageBox.Show("Point 4 Acceleration must be a positive value.");
                     return;
                 }
-                Register[60] = data;
+                Register[P4_ACC] = data;
 
                 if (radioButtonP4VEL.Checked)
                 {
-                    Register[61] = Convert.ToInt16(textBoxP4VEL.Text);
+                    Register[P4_VEL] = Convert.ToInt16(textBoxP4VEL.Text);
                 }
                 else
                 {
-                    Register[62] = Convert.ToInt16(textBoxP4POS.Text);
+                    Register[P4_POS] = Convert.ToInt16(textBoxP4POS.Text);
                 }
 
                 data = Convert.ToInt16(textBoxP4Time.Text);
@@ -539,7 +539,7 @@ namespace zendaZa
                     MessageBox.Show("Point 4 Time out must be a positive value.");
                     return;
                 }
-                Register[63] = data;
+                Register[P4_TIME] = data;
             }
 
             if (PointNumber > 4)
@@ -550,15 +550,15 @@ namespace zendaZa
                     MessageBox.Show("Point 5 Acceleration must be a positive value.");
                     return;
                 }
-                Register[64] = data;
+                Register[P5_ACC] = data;
 
                 if (radioButtonP5VEL.Checked)
                 {
-                    Register[65] = Convert.ToInt16(textBoxP5VEL.Text);
+                    Register[P5_VEL] = Convert.ToInt16(textBoxP5VEL.Text);
                 }
                 else
                 {
-                    Register[66] = Convert.ToInt16(textBoxP5POS.Text);
+                    Register[P5_POS] = Convert.ToInt16(textBoxP5POS.Text);
                 }
 
                 data = Convert.ToInt16(textBoxP5Time.Text);
@@ -567,7 +567,7 @@ namespace zendaZa
                     MessageBox.Show("Point 5 Time out must be a positive value.");
                     return;
                 }
-                Register[67] = data;
+                Register[P5_TIME] = data;
             }
 
             if (PointNumber > 5)
@@ -578,15 +578,15 @@ namespace zendaZa
                     MessageBox.Show("Point 6 Acceleration must be a positive value.");
                     return;
                 }
-                Register[68] = data;
+                Register[P6_ACC] = data;
 
                 if (radioButtonP6VEL.Checked)
                 {
-                    Register[69] = Convert.ToInt16(textBoxP6VEL.Text);
+                    Register[P6_VEL] = Convert.ToInt16(textBoxP6VEL.Text);
                 }
                 else
                 {
-                    Register[70] = Convert.ToInt16(textBoxP6POS.Text);
+                    Register[P6_POS] = Convert.ToInt16(textBoxP6POS.Text);
                 }
 
                 data = Convert.ToInt16(textBoxP6Time.Text);
@@ -595,7 +595,7 @@ namespace zendaZa
                     MessageBox.Show("Point 6 Time out must be a positive value.");
                     return;
                 }
-                Register[71] = data;
+                Register[P6_TIME] = data;
             }
 
             if (PointNumber > 6)
@@ -606,15 +606,15 @@ namespace zendaZa
                     MessageBox.Show("Point 7 Acceleration must be a positive value.");
                     return;
                 }
-                Register[72] = data;
+                Register[P7_ACC] = data;
 
                 if (radioButtonP7VEL.Checked)
                 {
-                    Register[73] = Convert.ToInt16(textBoxP7VEL.Text);
+                    Register[P7_VEL] = Convert.ToInt16(textBoxP7VEL.Text);
                 }
                 else
                 {
-                    Register[74] = Convert.ToInt16(textBoxP7POS.Text);
+                    Register[P7_POS] = Convert.ToInt16(textBoxP7POS.Text);
                 }
 
                 data = Convert.ToInt16(textBoxP7Time.Text);
@@ -623,7 +623,7 @@ namespace zendaZa
                     MessageBox.Show("Point 7 Time out must be a positive value.");
                     return;
                 }
-                Register[75] = data;
+                Register[P7_TIME] = data;
             }
             }
             catch (Exception ex)
@@ -632,7 +632,7 @@ namespace zendaZa
                 return;
             }
 
-            Coil[8] = checkBoxRepeat.Checked;
+            Coil[COIL_REPEAT_RECIPE] = checkBoxRepeat.Checked;
             commandManager.DownloadRecipe((ushort)ModbusID, (ushort)PointNumber, Register, Coil);
         }
 
@@ -640,12 +640,12 @@ namespace zendaZa
         {
             if (checkBox1.Checked == true)
             {
-                commandManager.SetSingleCoil((ushort)ModbusID, 7, false);
-                commandManager.SetSingleCoil((ushort)ModbusID, 6, true);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_GUI_MODE, false);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_START_RECIPE, true);
             }
             else
             {
-                commandManager.SetSingleCoil((ushort)ModbusID, 7, true);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_GUI_MODE, true);
             }
         }
 
@@ -653,11 +653,11 @@ namespace zendaZa
         {
             if (checkBoxStopOP.Checked == true)
             {
-                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)286, false);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_BREAK_RELEASE, false);
             }
             else
             {
-                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)286, true);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_BREAK_RELEASE, true);
             }
         }
 
@@ -665,10 +665,10 @@ namespace zendaZa
         {
             if (radioButtonID.Checked)
             {
-                Register[360] = 0;
-                Register[376] = 0;
-                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
-                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+                Register[CH1_TARGET_PWM] = 0;
+                Register[CH2_TARGET_PWM] = 0;
+                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[CH1_TARGET_PWM]);
+                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[CH2_TARGET_PWM]);
             }
             radioButtonID.Checked = true;
             radioButtonRP.Checked = false;
@@ -678,10 +678,10 @@ namespace zendaZa
         {
             if (radioButtonID.Checked)
             {
-                Register[360] = 0;
-                Register[376] = 0;
-                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
-                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+                Register[CH1_TARGET_PWM] = 0;
+                Register[CH2_TARGET_PWM] = 0;
+                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[CH1_TARGET_PWM]);
+                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[CH2_TARGET_PWM]);
             }
             radioButtonID.Checked = true;
             radioButtonRP.Checked = false;
@@ -691,10 +691,10 @@ namespace zendaZa
         {
 
 
-            Register[360] = 0;
-            Register[376] = 0;
-            commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
-            commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+            Register[CH1_TARGET_PWM] = 0;
+            Register[CH2_TARGET_PWM] = 0;
+            commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[CH1_TARGET_PWM]);
+            commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[CH2_TARGET_PWM]);
 
             radioButtonID.Checked = true;
             radioButtonRP.Checked = false;
@@ -707,8 +707,8 @@ namespace zendaZa
             {
                 textBox3.Text = "Two brushed motors are allowed to be connected to zendaZa. ";
             }
-            Register[39] = 1;
-            Register[264] = 1;
+            Register[PROFILE_SELETED] = 1;
+            Register[M0_PROFILE_SELECTED] = 1;
 
             All_Selected();
         }
@@ -719,8 +719,8 @@ namespace zendaZa
             {
                 textBox3.Text = "Only one stepper motor is allowed to connected to zendaZa. Both CH1 and CH2 connectors are used for motor connection";
             }
-            Register[39] = 2;
-            Register[264] = 2;
+            Register[PROFILE_SELETED] = 2;
+            Register[M0_PROFILE_SELECTED] = 2;
 
             All_Selected();
         }
@@ -731,8 +731,8 @@ namespace zendaZa
             {
                 textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa. Both CH1 and CH2 connectors are used for motor connection";
             }
-            Register[39] = 3;
-            Register[264] = 3;
+            Register[PROFILE_SELETED] = 3;
+            Register[M0_PROFILE_SELECTED] = 3;
 
             All_Selected();
         }
@@ -743,8 +743,8 @@ namespace zendaZa
             {
                 textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa. Both CH1 and CH2 connectors are used for motor connection";
             }
-            Register[39] = 3;
-            Register[264] = 3;
+            Register[PROFILE_SELETED] = 3;
+            Register[M0_PROFILE_SELECTED] = 3;
 
             All_Selected();
         }
@@ -755,8 +755,8 @@ namespace zendaZa
             {
                 textBox3.Text = "Two Solenoid motors are allowed to be connected to zendaZa. Only PWM control is used in this profile";
             }
-            Register[39] = 4;
-            Register[264] = 4;
+            Register[PROFILE_SELETED] = 4;
+            Register[M0_PROFILE_SELECTED] = 4;
 
             All_Selected();
         }
@@ -767,16 +767,16 @@ namespace zendaZa
             {
                 textBox3.Text = "Only one brushless motor is allowed to connected to zendaZa.";
             }
-            Register[39] = 5;
-            Register[264] = 5;
+            Register[PROFILE_SELETED] = 5;
+            Register[M0_PROFILE_SELECTED] = 5;
 
             All_Selected();
         }
 
         private void radioButton6_CheckedChanged(object sender, EventArgs e)
         {
-            Register[39] = 6;
-            Register[264] = 6;
+            Register[PROFILE_SELETED] = 6;
+            Register[M0_PROFILE_SELECTED] = 6;
 
             All_Selected();
         }
@@ -787,15 +787,15 @@ namespace zendaZa
             {
                 textBox3.Text = "Two brushed motors are used in this profile. The IO configuration is fixed and It is only operated by modbus commands.";
             }
-            Register[39] = 7;
-            Register[264] = 7;
+            Register[PROFILE_SELETED] = 7;
+            Register[M0_PROFILE_SELECTED] = 7;
 
             All_Selected();
         }
 
         private void radioButton10_CheckedChanged(object sender, EventArgs e)
         {
-            Register[41] = 0;
+            Register[FEEDBACK_SELETED] = 0;
 
             All_Selected();
         }
@@ -806,7 +806,7 @@ namespace zendaZa
             {
                 textBox3.Text = "Make sure the motor's encoder is connected to encoder signal input port.";
             }
-            Register[41] = 1;
+            Register[FEEDBACK_SELETED] = 1;
 
             All_Selected();
         }
@@ -817,7 +817,7 @@ namespace zendaZa
             {
                 textBox3.Text = "Make sure the analog feedback is connected to encoder signal input port.";
             }
-            Register[41] = 2;
+            Register[FEEDBACK_SELETED] = 2;
 
             All_Selected();
         }
@@ -828,7 +828,7 @@ namespace zendaZa
             {
                 textBox3.Text = "This profile is used for the linear actuator applications which have both feedback.";
             }
-            Register[41] = 3;
+            Register[FEEDBACK_SELETED] = 3;
 
             All_Selected();
         }
@@ -839,7 +839,7 @@ namespace zendaZa
             {
                 textBox3.Text = "In this mode, motor speed can be controlled. If there is no feedback, only the PWM power can be controlled. Otherwise, both PWM and actual speed can be controlled.";
             }
-            Register[40] = 0;
+            Register[CONTROL_MODE_SELETED] = 0;
 
             All_Selected();
         }
@@ -851,7 +851,7 @@ namespace zendaZa
             {
                 textBox3.Text = "Only motors with feedback can be used in this mode.";
             }
-            Register[40] = 1;
+            Register[CONTROL_MODE_SELETED] = 1;
 
             All_Selected();
         }
@@ -862,7 +862,7 @@ namespace zendaZa
             {
                 textBox3.Text = "In this mode, Motors work in the rated speed or PWM which can be configured in the parameters page.";
             }
-            Register[40] = 2;
+            Register[CONTROL_MODE_SELETED] = 2;
 
             All_Selected();
         }
@@ -926,7 +926,7 @@ namespace zendaZa
                 pictureBox6.Image = global::zendaZa.Properties.Resources.red;
             }
 
-            short pd = (short)Register[39];
+            short pd = (short)Register[PROFILE_SELETED];
             switch (pd)
             {
                 case 1:
@@ -952,7 +952,7 @@ namespace zendaZa
                     break;
             }
 
-            short od = (short)Register[40];
+            short od = (short)Register[CONTROL_MODE_SELETED];
             switch (od)
             {
                 case 0:
@@ -966,7 +966,7 @@ namespace zendaZa
                     break;
             }
 
-            switch (Register[41])
+            switch (Register[FEEDBACK_SELETED])
             {
                 case 0:
                     radioButton10.Checked = true;
@@ -982,7 +982,7 @@ namespace zendaZa
                     break;
             }
 
-            temp_reg = Register[45] & 0x000F;
+            temp_reg = Register[INPUT_SOURCE] & 0x000F;
             switch (temp_reg)
             {
                 case 0x0:
@@ -996,7 +996,7 @@ namespace zendaZa
                     break;
             }
 
-            temp_reg = (Register[45] >> 4) & 0x000F;
+            temp_reg = (Register[INPUT_SOURCE] >> 4) & 0x000F;
             switch (temp_reg)
             {
                 case 0x0:
@@ -1010,7 +1010,7 @@ namespace zendaZa
                     break;
             }
 
-            temp_reg = (Register[45] >> 8) & 0x000F;
+            temp_reg = (Register[INPUT_SOURCE] >> 8) & 0x000F;
             switch (temp_reg)
             {
                 case 0x0:
@@ -1024,7 +1024,7 @@ namespace zendaZa
                     break;
             }
 
-            temp_reg = (Register[45] >> 12) & 0x000F;
+            temp_reg = (Register[INPUT_SOURCE] >> 12) & 0x000F;
             switch (temp_reg)
             {
                 case 0x0:
@@ -1041,41 +1041,41 @@ namespace zendaZa
 
         private void buttonSetProfile_Click(object sender, EventArgs e)
         {
-            Register[45] = 0;
+            Register[INPUT_SOURCE] = 0;
             if (radioButton32.Checked)
             {
-                Register[45] += 0x0001;
+                Register[INPUT_SOURCE] += 0x0001;
             }
             else if (radioButton31.Checked)
             {
-                Register[45] += 0x0002;
+                Register[INPUT_SOURCE] += 0x0002;
             }
 
             if (radioButton28.Checked)
             {
-                Register[45] += 0x0010;
+                Register[INPUT_SOURCE] += 0x0010;
             }
             else if (radioButton27.Checked)
             {
-                Register[45] += 0x0020;
+                Register[INPUT_SOURCE] += 0x0020;
             }
 
             if (radioButton30.Checked)
             {
-                Register[45] += 0x0100;
+                Register[INPUT_SOURCE] += 0x0100;
             }
             else if (radioButton37.Checked)
             {
-                Register[45] += 0x0200;
+                Register[INPUT_SOURCE] += 0x0200;
             }
 
             if (radioButton36.Checked)
             {
-                Register[45] += 0x1000;
+                Register[INPUT_SOURCE] += 0x1000;
             }
             else if(radioButton34.Checked)
             {
-                Register[45] += 0x2000;
+                Register[INPUT_SOURCE] += 0x2000;
             }
 
             bool ret;
@@ -1086,7 +1086,7 @@ namespace zendaZa
                 pictureBox6.Image = global::zendaZa.Properties.Resources.red;
             }
 
-            ret = commandManager.WriteSingleReg((ushort)ModbusID, (ushort)264, Register[264]);
+            ret = commandManager.WriteSingleReg((ushort)ModbusID, (ushort)M0_PROFILE_SELECTED, Register[M0_PROFILE_SELECTED]);
             if (ret == false)
             {
                 pictureBox6.Image = global::zendaZa.Properties.Resources.red;
@@ -1126,7 +1126,7 @@ namespace zendaZa
         {
             if (radioButtonID.Checked)
             {
-                commandManager.SetSingleCoil((ushort)ModbusID, 7, true);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_GUI_MODE, true);
                 groupBoxMC.Enabled = true;
                 button8.Enabled = true;
                 button13.Enabled = true;
@@ -1137,14 +1137,14 @@ namespace zendaZa
                 
                 zendaZa_State = 3;
 
-                Register[360] = 0;
-                Register[376] = 0;
-                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[360]);
-                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[376]);
+                Register[CH1_TARGET_PWM] = 0;
+                Register[CH2_TARGET_PWM] = 0;
+                commandManager.SetPWM((ushort)ModbusID, 0, 0, Register[CH1_TARGET_PWM]);
+                commandManager.SetPWM((ushort)ModbusID, 0, 1, Register[CH2_TARGET_PWM]);
             }
             else
             {
-                commandManager.SetSingleCoil((ushort)ModbusID, 7, false);
+                commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_GUI_MODE, false);
                 groupBoxMC.Enabled = false;
                 button8.Enabled = false;
                 button13.Enabled = false;

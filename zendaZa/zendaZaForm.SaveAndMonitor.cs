@@ -35,7 +35,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 1 acceleration must be bigger than 0.");
                         return;
                     }
-                    Register[277] = tempshort;
+                    Register[CH1_ACCELERATION1] = tempshort;
                 }
                 else
                 {
@@ -55,7 +55,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 1 CPR should be bigger than 1.");
                         return;
                     }
-                    Register[285] = tempshort;
+                    Register[CH1_CPR] = tempshort;
                 }
                 else
                 {
@@ -75,7 +75,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 1 Gear Ratio should be bigger than 0.");
                         return;
                     }
-                    Register[284] = tempshort;
+                    Register[CH1_GEAR_RATIO] = tempshort;
                 }
                 else
                 {
@@ -89,7 +89,7 @@ namespace zendaZa
                 if (textBoxP4.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP4.Text) * 10);
-                    Register[283] = tempshort;
+                    Register[CH1_WHEEL_CIRC] = tempshort;
                 }
                 else
                 {
@@ -108,7 +108,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 1 KP should be a positive value.");
                         return;
                     }
-                    Register[280] = tempshort;
+                    Register[CH1_KP] = tempshort;
                 }
                 else
                 {
@@ -122,7 +122,7 @@ namespace zendaZa
                 if (textBoxP6.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP6.Text) * 100);
-                    Register[281] = tempshort;
+                    Register[CH1_KI] = tempshort;
                 }
                 else
                 {
@@ -136,7 +136,7 @@ namespace zendaZa
                 if (textBoxP7.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP7.Text) * 100);
-                    Register[282] = tempshort;
+                    Register[CH1_KD] = tempshort;
                 }
                 else
                 {
@@ -158,7 +158,7 @@ namespace zendaZa
                     {
                         tempshort = 0;
                     }
-                    Register[32] = tempshort;
+                    Register[RATED_PWM] = tempshort;
                 }
                 else
                 {
@@ -176,8 +176,8 @@ namespace zendaZa
                     {
                         tempshort = 0;
                     }
-                    Register[33] = tempshort;
-                    Register[289] = tempshort;
+                    Register[RATED_VELOCITY] = tempshort;
+                    Register[CH1_RATED_SPEED] = tempshort;
                 }
                 else
                 {
@@ -196,7 +196,7 @@ namespace zendaZa
                         MessageBox.Show("The Position to Voltage Ratio should be a positive value.");
                         return;
                     }
-                    Register[35] = tempshort;
+                    Register[DISTANCE_TO_VOLTAGE_RATIO] = tempshort;
                 }
                 else
                 {
@@ -220,7 +220,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 2 acceleration must be bigger than 0.");
                         return;
                     }
-                    Register[293] = tempshort;
+                    Register[CH2_ACCELERATION1] = tempshort;
                 }
                 else
                 {
@@ -241,7 +241,7 @@ namespace zendaZa
                         return;
                     }
 
-                    Register[301] = tempshort;
+                    Register[CH2_CPR] = tempshort;
                 }
                 else
                 {
@@ -261,7 +261,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 2 Gear Ratio should be bigger than 0.");
                         return;
                     }
-                    Register[300] = tempshort;
+                    Register[CH2_GEAR_RATIO] = tempshort;
                 }
                 else
                 {
@@ -280,7 +280,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 2 Wheel Circumference should be a positive value.");
                         return;
                     }
-                    Register[299] = tempshort;
+                    Register[CH2_WHEEL_CIRC] = tempshort;
                 }
                 else
                 {
@@ -299,7 +299,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 2 KP should be a positive value.");
                         return;
                     }
-                    Register[296] = tempshort;
+                    Register[CH2_KP] = tempshort;
                 }
                 else
                 {
@@ -313,7 +313,7 @@ namespace zendaZa
                 if (textBoxP16.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP16.Text) * 100);
-                    Register[297] = tempshort;
+                    Register[CH2_KI] = tempshort;
                 }
                 else
                 {
@@ -327,7 +327,7 @@ namespace zendaZa
                 if (textBoxP17.Text != "")
                 {
                     tempshort = (short)(Convert.ToDouble(textBoxP17.Text) * 100);
-                    Register[298] = tempshort;
+                    Register[CH2_KD] = tempshort;
                 }
                 else
                 {
@@ -347,7 +347,7 @@ namespace zendaZa
                         return;
                     }
 
-                    Register[34] = tempshort;
+                    Register[MOTOR_STEPS] = tempshort;
                 }
                 else
                 {
@@ -366,7 +366,7 @@ namespace zendaZa
                         MessageBox.Show("The Stoping time should be a positive value.");
                         return;
                     }
-                    Register[38] = tempshort;
+                    Register[STOP_TIME] = tempshort;
                 }
                 else
                 {
@@ -385,7 +385,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 1 Rotation to Linear Ratio should be a positive value.");
                         return;
                     }
-                    Register[36] = tempshort;
+                    Register[ROTATION_TO_LINEAER_RATIO1] = tempshort;
                 }
                 else
                 {
@@ -404,7 +404,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 2 Rotation to Linear Ratio should be a positive value.");
                         return;
                     }
-                    Register[37] = tempshort;
+                    Register[ROTATION_TO_LINEAER_RATIO2] = tempshort;
                 }
                 else
                 {
@@ -423,7 +423,7 @@ namespace zendaZa
                         MessageBox.Show("The Velocity to Voltage Ratio should be a positive value.");
                         return;
                     }
-                    Register[42] = tempshort;
+                    Register[VELOCITY_TO_VOLTAGE_RATIO] = tempshort;
                 }
                 else
                 {
@@ -442,7 +442,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 1 Current Limit should be a positive value.");
                         return;
                     }
-                    Register[287] = tempshort;
+                    Register[CH1_OVERCURRENT_LIMIT] = tempshort;
                 }
                 else
                 {
@@ -461,7 +461,7 @@ namespace zendaZa
                         MessageBox.Show("The Motor 2 Current Limit should be a positive value.");
                         return;
                     }
-                    Register[303] = tempshort;
+                    Register[CH2_OVERCURRENT_LIMIT] = tempshort;
                 }
                 else
                 {
@@ -480,7 +480,7 @@ namespace zendaZa
                         MessageBox.Show("The High Voltage Limit should be a positive value.");
                         return;
                     }
-                    Register[43] = tempshort;
+                    Register[HIGH_LIMIT_VOLTAGE] = tempshort;
                 }
                 else
                 {
@@ -499,7 +499,7 @@ namespace zendaZa
                         MessageBox.Show("The Low Voltage Limit should not be negative.");
                         return;
                     }
-                    Register[44] = tempshort;
+                    Register[LOW_LIMIT_VOLTAGE] = tempshort;
                 }
                 else
                 {
@@ -512,8 +512,8 @@ namespace zendaZa
             {
                 if (textBoxP27.Text != "")
                 {
-                    Register[46] = (short)(((int)(float.Parse(textBoxP27.Text) * 10)) & 0xFFFF);
-                    Register[47] = (short)(((int)(float.Parse(textBoxP27.Text) * 10)) >> 16);
+                    Register[RATED_POSITION1] = (short)(((int)(float.Parse(textBoxP27.Text) * 10)) & 0xFFFF);
+                    Register[RATED_POSITION2] = (short)(((int)(float.Parse(textBoxP27.Text) * 10)) >> 16);
                 }
                 else
                 {
@@ -526,7 +526,7 @@ namespace zendaZa
             {
                 if (textBoxU1.Text != "")
                 {
-                    Register[267] = Convert.ToInt16(textBoxU1.Text);
+                    Register[M0_U1_CURRENT_FACTOR] = Convert.ToInt16(textBoxU1.Text);
                 }
                 else
                 {
@@ -539,7 +539,7 @@ namespace zendaZa
             {
                 if (textBoxU2.Text != "")
                 {
-                    Register[268] = Convert.ToInt16(textBoxU2.Text);
+                    Register[M0_U2_CURRENT_FACTOR] = Convert.ToInt16(textBoxU2.Text);
                 }
                 else
                 {
@@ -552,7 +552,7 @@ namespace zendaZa
             {
                 if (textBoxU3.Text != "")
                 {
-                    Register[269] = Convert.ToInt16(textBoxU3.Text);
+                    Register[M0_U3_CURRENT_FACTOR] = Convert.ToInt16(textBoxU3.Text);
                 }
                 else
                 {
@@ -565,7 +565,7 @@ namespace zendaZa
             {
                 if (textBoxU4.Text != "")
                 {
-                    Register[270] = Convert.ToInt16(textBoxU4.Text);
+                    Register[M0_U4_CURRENT_FACTOR] = Convert.ToInt16(textBoxU4.Text);
                 }
                 else
                 {
@@ -578,7 +578,7 @@ namespace zendaZa
             {
                 if (textBoxARV.Text != "")
                 {
-                    Register[28] = Convert.ToInt16(textBoxARV.Text);
+                    Register[LEN_FB_RETRACT] = Convert.ToInt16(textBoxARV.Text);
                 }
                 else
                 {
@@ -591,7 +591,7 @@ namespace zendaZa
             {
                 if (textBoxAEV.Text != "")
                 {
-                    Register[29] = Convert.ToInt16(textBoxAEV.Text);
+                    Register[LEN_FB_EXTEND] = Convert.ToInt16(textBoxAEV.Text);
                 }
                 else
                 {
@@ -604,7 +604,7 @@ namespace zendaZa
             {
                 if (textBoxCRV.Text != "")
                 {
-                    Register[30] = Convert.ToInt16(textBoxCRV.Text);
+                    Register[AN0_RETRACT] = Convert.ToInt16(textBoxCRV.Text);
                 }
                 else
                 {
@@ -617,7 +617,7 @@ namespace zendaZa
             {
                 if (textBoxCEV.Text != "")
                 {
-                    Register[31] = Convert.ToInt16(textBoxCEV.Text);
+                    Register[AN0_EXTEND] = Convert.ToInt16(textBoxCEV.Text);
                 }
                 else
                 {
@@ -630,7 +630,7 @@ namespace zendaZa
             {
                 if (textBox_Hall_Config.Text != "")
                 {
-                    Register[304] = (Convert.ToInt16(textBox_Hall_Config.Text));
+                    Register[M0_BLDC_HALL_CONFIG] = (Convert.ToInt16(textBox_Hall_Config.Text));
                 }
                 else
                 {
@@ -643,7 +643,7 @@ namespace zendaZa
             {
                 if (textBox_Hall_Config_CCW.Text != "")
                 {
-                    Register[306] = (Convert.ToInt16(textBox_Hall_Config_CCW.Text));
+                    Register[M0_BLDC_HALL_CONFIG_CCW] = (Convert.ToInt16(textBox_Hall_Config_CCW.Text));
                 }
                 else
                 {
@@ -656,7 +656,7 @@ namespace zendaZa
             {
                 if (textBox_Index_Match.Text != "")
                 {
-                    Register[305] = (Convert.ToInt16(textBox_Index_Match.Text));
+                    Register[M0_ENC_INDEX_MATCH] = (Convert.ToInt16(textBox_Index_Match.Text));
                 }
                 else
                 {
@@ -669,7 +669,7 @@ namespace zendaZa
             {
                 if (textBox_SampleRate_CH1.Text != "")
                 {
-                    Register[315] = (Convert.ToInt16(textBox_SampleRate_CH1.Text));
+                    Register[M0_SAMPLING_RATE_CH1] = (Convert.ToInt16(textBox_SampleRate_CH1.Text));
                 }
                 else
                 {
@@ -682,7 +682,7 @@ namespace zendaZa
             {
                 if (textBox_SampleRate_CH2.Text != "")
                 {
-                    Register[316] = (Convert.ToInt16(textBox_SampleRate_CH2.Text));
+                    Register[M0_SAMPLING_RATE_CH2] = (Convert.ToInt16(textBox_SampleRate_CH2.Text));
                 }
                 else
                 {
@@ -693,16 +693,16 @@ namespace zendaZa
 
 
 
-            if (!ConvertTextBoxToRegister(ref textBox_StepperBackEMF, 311, 100)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_StepperBackEMF, _REG_STEPPER_BACKEMF_COFF, 100)) return;
 
-            if (!ConvertTextBoxToRegister(ref textBox_StepperResistance, 312, 100)) return;
-            if (!ConvertTextBoxToRegister(ref textBox_StepperSupplyVoltage, 313, 10)) return;
-            if (!ConvertTextBoxToRegister(ref textBox_MicroStep, 314, 1)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_StepperResistance, _REG_STEPPER_RESISTANCE, 100)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_StepperSupplyVoltage, _REG_STEPPER_SUPPLY_VOLT, 10)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_MicroStep, _REG_STEPPER_MICRO_STEP, 1)) return;
 
-            if (!ConvertTextBoxToRegister(ref textBox_U1_Offset, 307, 1)) return;
-            if (!ConvertTextBoxToRegister(ref textBox_U2_Offset, 308, 1)) return;
-            if (!ConvertTextBoxToRegister(ref textBox_U3_Offset, 309, 1)) return;
-            if (!ConvertTextBoxToRegister(ref textBox_U4_Offset, 310, 1)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_U1_Offset, _REG_U1_CURRENT_OFFSET, 1)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_U2_Offset, _REG_U2_CURRENT_OFFSET, 1)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_U3_Offset, _REG_U3_CURRENT_OFFSET, 1)) return;
+            if (!ConvertTextBoxToRegister(ref textBox_U4_Offset, _REG_U4_CURRENT_OFFSET, 1)) return;
             #endregion
             }
             catch (Exception ex)
@@ -712,7 +712,7 @@ namespace zendaZa
             }
 
             /// Configurate Device
-            status = commandManager.WriteMultiReg((UInt16)ModbusID, 267, 4, Register);
+            status = commandManager.WriteMultiReg((UInt16)ModbusID, (UInt16)M0_U1_CURRENT_FACTOR, 4, Register);
             if (!status)
             {
                 saved = false;
@@ -830,10 +830,10 @@ namespace zendaZa
 
                 if (checkBox_Pos_Cycle.Checked)
                 {
-                    Register[353] = (short)((int)(TargetPosition1 * 100) >> 16);
-                    Register[352] = (short)((int)(TargetPosition1 * 100) & 0xFFFF);
-                    Register[369] = (short)((int)(TargetPosition2 * 100) >> 16);
-                    Register[368] = (short)((int)(TargetPosition2 * 100) & 0xFFFF);
+                    Register[CH1_TARGET_RELATIVE_POS2] = (short)((int)(TargetPosition1 * 100) >> 16);
+                    Register[CH1_TARGET_RELATIVE_POS1] = (short)((int)(TargetPosition1 * 100) & 0xFFFF);
+                    Register[CH2_TARGET_RELATIVE_POS2] = (short)((int)(TargetPosition2 * 100) >> 16);
+                    Register[CH2_TARGET_RELATIVE_POS1] = (short)((int)(TargetPosition2 * 100) & 0xFFFF);
 
                     status = commandManager.SetPosition((UInt16)ModbusID, Register);
                 }
@@ -941,68 +941,68 @@ namespace zendaZa
             }
 
             //Global Information
-            textBox22.Text = Convert.ToString(Register[20]);
-            textBox18.Text = Convert.ToString(Register[18]);
-            textBox19.Text = Convert.ToString(Register[19]);
-            textBox_Trimmer0.Text = Convert.ToString(Register[21]);
-            textBox_Trimmer1.Text = Convert.ToString(Register[22]);
+            textBox22.Text = Convert.ToString(Register[LENGTH_INPUT]);
+            textBox18.Text = Convert.ToString(Register[ANALOG_INPUT_0]);
+            textBox19.Text = Convert.ToString(Register[ANALOG_INPUT_1]);
+            textBox_Trimmer0.Text = Convert.ToString(Register[REG_TRIMMER0]);
+            textBox_Trimmer1.Text = Convert.ToString(Register[REG_TRIMMER1]);
 
-            if (Register[36] != 0)
+            if (Register[ROTATION_TO_LINEAER_RATIO1] != 0)
             {
-                Rotation_To_Linear1 = (Register[36]) / 100.0;
+                Rotation_To_Linear1 = (Register[ROTATION_TO_LINEAER_RATIO1]) / 100.0;
             }
-            else if ((Register[283] != 0) && (Register[284] != 0) && (Register[285] != 0))
+            else if ((Register[CH1_WHEEL_CIRC] != 0) && (Register[CH1_GEAR_RATIO] != 0) && (Register[CH1_CPR] != 0))
             {
-                Rotation_To_Linear1 = Register[283] * 800 * Pi / Register[285] / Register[284];
+                Rotation_To_Linear1 = Register[CH1_WHEEL_CIRC] * 800 * Pi / Register[CH1_CPR] / Register[CH1_GEAR_RATIO];
             }
 
-            if (Register[37] != 0)
+            if (Register[ROTATION_TO_LINEAER_RATIO2] != 0)
             {
-                Rotation_To_Linear2 = (Register[37]) / 100.0;
+                Rotation_To_Linear2 = (Register[ROTATION_TO_LINEAER_RATIO2]) / 100.0;
             }
-            else if ((Register[299] != 0) && (Register[300] != 0) && (Register[301] != 0))
+            else if ((Register[CH2_WHEEL_CIRC] != 0) && (Register[CH2_GEAR_RATIO] != 0) && (Register[CH2_CPR] != 0))
             {
-                Rotation_To_Linear2 = Register[299] * 800 * Pi / Register[301] / Register[300];
+                Rotation_To_Linear2 = Register[CH2_WHEEL_CIRC] * 800 * Pi / Register[CH2_CPR] / Register[CH2_GEAR_RATIO];
             }
 
             status = commandManager.ReadMotorStatus((UInt16)ModbusID, 0, 0, ref Register);
             status = commandManager.ReadMotorStatus((UInt16)ModbusID, 0, 1, ref Register);
             //M1 Status
-            textBoxTemp.Text = Convert.ToString(Register[320] / 40);
-            textBoxPower.Text = Convert.ToString((float)Register[328]);
-            textBoxC2.Text = Convert.ToString((float)Register[344]);
+            textBoxTemp.Text = Convert.ToString(Register[CH1_TEMPERATURE] / 40);
+            textBoxPower.Text = Convert.ToString((float)Register[CH1_CURRENT_STATUS]);
+            textBoxC2.Text = Convert.ToString((float)Register[CH2_CURRENT_STATUS]);
 
-            textBoxM0SW.Text = Convert.ToString(Register[327] / 100.0f);
+            textBoxM0SW.Text = Convert.ToString(Register[CH1_PWM_STATUS] / 100.0f);
             Int32 tempReg32;
-            tempReg32 = Conv16to32((UInt16)Register[321], Register[322]);
+            tempReg32 = Conv16to32((UInt16)Register[CH1_POSITION_STATUS1], Register[CH1_POSITION_STATUS2]);
             textBoxM0SP.Text = Convert.ToString(tempReg32 / 100.0f);
-            textBoxM0SV.Text = Convert.ToString(Register[323]);
+            textBoxM0SV.Text = Convert.ToString(Register[CH1_SPEED_STATUS1]);
 
             //M2
-            textBoxM1SW.Text = Convert.ToString(Register[343] / 100.0f);
-            tempReg32 = Conv16to32((UInt16)Register[337], Register[338]);
+            textBoxM1SW.Text = Convert.ToString(Register[CH2_PWM_STATUS] / 100.0f);
+            tempReg32 = Conv16to32((UInt16)Register[CH2_POSITION_STATUS1], Register[CH2_POSITION_STATUS2]);
             textBoxM1SP.Text = Convert.ToString(tempReg32 / 100.0f);
-            textBoxM1SV.Text = Convert.ToString(Register[339]);
+            textBoxM1SV.Text = Convert.ToString(Register[CH2_SPEED_STATUS1]);
 
             //CPR 
-            textBox_M1CPRReading.Text = Convert.ToString(Register[329]);
-            textBox_M2CPRReading.Text = Convert.ToString(Register[345]);
-            textBox_M1_CPR_Error.Text = Convert.ToString(Register[330]);
-            textBox_M1_Rev_Count.Text = Convert.ToString(Register[331]);
+            textBox_M1CPRReading.Text = Convert.ToString(Register[CH1_CPR_READING]);
+            textBox_M2CPRReading.Text = Convert.ToString(Register[CH2_CPR_READING]);
+            textBox_M1_CPR_Error.Text = Convert.ToString(Register[CH1_CPR_ERROR_COUNT]);
+            textBox_M1_Rev_Count.Text = Convert.ToString(Register[CH1_ENC_REV_COUNT]);
 
-            textBox_M2_CPR_Error.Text = Convert.ToString(Register[346]);
-            textBox_M2_Rev_Count.Text = Convert.ToString(Register[347]);
+            textBox_M2_CPR_Error.Text = Convert.ToString(Register[CH2_CPR_ERROR_COUNT]);
+            textBox_M2_Rev_Count.Text = Convert.ToString(Register[CH2_ENC_REV_COUNT]);
 
             //Current
-            textBox_U1Current.Text = Convert.ToString(Register[332]);
-            textBox_U2Current.Text = Convert.ToString(Register[333]);
-            textBox_U3Current.Text = Convert.ToString(Register[348]);
-            textBox_U4Current.Text = Convert.ToString(Register[349]);
+            textBox_U1Current.Text = Convert.ToString(Register[_REG_U1_CURRENT]);
+            textBox_U2Current.Text = Convert.ToString(Register[_REG_U2_CURRENT]);
+            textBox_U3Current.Text = Convert.ToString(Register[_REG_U3_CURRENT]);
+            textBox_U4Current.Text = Convert.ToString(Register[_REG_U4_CURRENT]);
 
-            textBox_U1Current_Calibrated.Text = Convert.ToString(((Register[332] - Register[307]) * Register[267]) / 100.0);
-            textBox_U2Current_Calibrated.Text = Convert.ToString(((Register[333] - Register[308]) * Register[268]) / 100.0);
-            textBox_U3Current_Calibrated.Text = Convert.ToString(((Register[348] - Register[309]) * Register[269]) / 100.0);
-            textBox_U4Current_Calibrated.Text = Convert.ToString(((Register[349] - Register[310]) * Register[270]) / 100.0);
+            textBox_U1Current_Calibrated.Text = Convert.ToString(((Register[_REG_U1_CURRENT] - Register[_REG_U1_CURRENT_OFFSET]) * Register[M0_U1_CURRENT_FACTOR]) / 100.0);
+            textBox_U2Current_Calibrated.Text = Convert.ToString(((Register[_REG_U2_CURRENT] - Register[_REG_U2_CURRENT_OFFSET]) * Register[M0_U2_CURRENT_FACTOR]) / 100.0);
+            textBox_U3Current_Calibrated.Text = Convert.ToString(((Register[_REG_U3_CURRENT] - Register[_REG_U3_CURRENT_OFFSET]) * Register[M0_U3_CURRENT_FACTOR]) / 100.0);
+            textBox_U4Current_Calibrated.Text = Convert.ToString(((Register[_REG_U4_CURRENT] - Register[_REG_U4_CURRENT_OFFSET]) * Register[M0_U4_CURRENT_FACTOR]) / 100.0);
         }
 
 
@@ -1020,7 +1020,7 @@ namespace zendaZa
             labelSPVELUnit.Enabled = true;
             textBoxSPPOS.Enabled = false;
             labelSPPOSUnit.Enabled = false;
-            Coil[56] = false;
+            Coil[COIL_SP_VEL] = false;
         }
 
         private void radioButtonSPPOS_CheckedChanged(object sender, EventArgs e)
@@ -1029,7 +1029,7 @@ namespace zendaZa
             labelSPVELUnit.Enabled = false;
             textBoxSPPOS.Enabled = true;
             labelSPPOSUnit.Enabled = true;
-            Coil[56] = true;
+            Coil[COIL_SP_VEL] = true;
         }
 
         private void checkBoxP2_CheckedChanged(object sender, EventArgs e)
@@ -1042,7 +1042,7 @@ namespace zendaZa
                 textBoxP2POS.Enabled = false;
                 labelP2POSUnit.Enabled = false;
                 checkBoxP3.Enabled = true;
-                Coil[48] = true;
+                Coil[COIL_POINT2] = true;
             }
             else
             {
@@ -1058,7 +1058,7 @@ namespace zendaZa
                 checkBoxP7.Checked = false;
                 checkBoxP7.Enabled = false;
 
-                Coil[48] = false;
+                Coil[COIL_POINT2] = false;
             }
         }
 
@@ -1068,7 +1068,7 @@ namespace zendaZa
             labelP2VELUnit.Enabled = true;
             textBoxP2POS.Enabled = false;
             labelP2POSUnit.Enabled = false;
-            Coil[57] = false;
+            Coil[COIL_P2_VEL] = false;
         }
 
         private void radioButtonP2POS_CheckedChanged(object sender, EventArgs e)
@@ -1077,7 +1077,7 @@ namespace zendaZa
             labelP2VELUnit.Enabled = false;
             textBoxP2POS.Enabled = true;
             labelP2POSUnit.Enabled = true;
-            Coil[57] = true;
+            Coil[COIL_P2_VEL] = true;
         }
 
         private void checkBoxP3_CheckedChanged(object sender, EventArgs e)
@@ -1090,7 +1090,7 @@ namespace zendaZa
                 textBoxP3POS.Enabled = false;
                 labelP3POSUnit.Enabled = false;
                 checkBoxP4.Enabled = true;
-                Coil[49] = true;
+                Coil[COIL_POINT3] = true;
             }
             else
             {
@@ -1103,7 +1103,7 @@ namespace zendaZa
                 checkBoxP6.Enabled = false;
                 checkBoxP7.Checked = false;
                 checkBoxP7.Enabled = false;
-                Coil[49] = false;
+                Coil[COIL_POINT3] = false;
             }
         }
 
@@ -1113,7 +1113,7 @@ namespace zendaZa
             labelP3VELUnit.Enabled = true;
             textBoxP3POS.Enabled = false;
             labelP3POSUnit.Enabled = false;
-            Coil[58] = false;
+            Coil[COIL_P3_VEL] = false;
         }
 
         private void radioButtonP3POS_CheckedChanged(object sender, EventArgs e)
@@ -1122,7 +1122,7 @@ namespace zendaZa
             labelP3VELUnit.Enabled = false;
             textBoxP3POS.Enabled = true;
             labelP3POSUnit.Enabled = true;
-            Coil[58] = true;
+            Coil[COIL_P3_VEL] = true;
         }
 
         private void checkBoxP4_CheckedChanged(object sender, EventArgs e)
@@ -1135,7 +1135,7 @@ namespace zendaZa
                 textBoxP4POS.Enabled = false;
                 labelP4POSUnit.Enabled = false;
                 checkBoxP5.Enabled = true;
-                Coil[50] = true;
+                Coil[COIL_POINT4] = true;
             }
             else
             {
@@ -1146,7 +1146,7 @@ namespace zendaZa
                 checkBoxP6.Enabled = false;
                 checkBoxP7.Checked = false;
                 checkBoxP7.Enabled = false;
-                Coil[50] = false;
+                Coil[COIL_POINT4] = false;
             }
         }
 
@@ -1156,7 +1156,7 @@ namespace zendaZa
             labelP4VELUnit.Enabled = true;
             textBoxP4POS.Enabled = false;
             labelP4POSUnit.Enabled = false;
-            Coil[59] = false;
+            Coil[COIL_P4_VEL] = false;
         }
     }
 }

@@ -29,15 +29,15 @@ namespace zendaZa
             }
             if (textBoxKP.Text != "")
             {
-                Register[280] = (Int16)(Convert.ToDouble(textBoxKP.Text) * 100);
+                Register[CH1_KP] = (Int16)(Convert.ToDouble(textBoxKP.Text) * 100);
             }
             if (textBoxKI.Text != "")
             {
-                Register[281] = (Int16)(Convert.ToDouble(textBoxKI.Text) * 100);
+                Register[CH1_KI] = (Int16)(Convert.ToDouble(textBoxKI.Text) * 100);
             }
             if (textBoxKD.Text != "")
             {
-                Register[282] = (Int16)(Convert.ToDouble(textBoxKD.Text) * 100);
+                Register[CH1_KD] = (Int16)(Convert.ToDouble(textBoxKD.Text) * 100);
             }
             }
             catch (Exception ex)
@@ -47,7 +47,7 @@ namespace zendaZa
                 return;
             }
             commandManager.WriteModuleParameters((ushort)ModbusID, (ushort)0, (ushort)0, Register);
-            bool a = commandManager.WriteMultiReg((ushort)ModbusID, (ushort)265, 2, Register);
+            bool a = commandManager.WriteMultiReg((ushort)ModbusID, (ushort)M0_CONTROLLER, 2, Register);
 
             chartFB.ChartAreas[0].AxisY.Interval = Tuning_Peak_Value;
             double height;
@@ -130,7 +130,7 @@ namespace zendaZa
         {
 			bool a;
             a = commandManager.ReadModuleParameters((ushort)ModbusID, (ushort)0, (ushort)0, ref Register);
-            a = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)265, 2, ref Register);
+            a = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)M0_CONTROLLER, 2, ref Register);
 
             if (Tuning_Target_Profile == 0)
             {
@@ -145,39 +145,39 @@ namespace zendaZa
                 radioButtonTrian.Checked = true;
             }
 
-            if (Register[265] == 0)
+            if (Register[M0_CONTROLLER] == 0)
             {
                 radioButtonCTPosition.Checked = true;
             }
-            else if (Register[265] == 1)
+            else if (Register[M0_CONTROLLER] == 1)
             {
                 radioButtonCTVelocity.Checked = true;
             }
 
-            if (Register[266] == 0)
+            if (Register[M0_TUNING_OUTPUT] == 0)
             {
                 radioButtonTOPosition.Checked = true;
             }
-            else if (Register[266] == 1)
+            else if (Register[M0_TUNING_OUTPUT] == 1)
             {
                 radioButtonTOVelocity.Checked = true;
             }
-            else if (Register[266] == 2)
+            else if (Register[M0_TUNING_OUTPUT] == 2)
             {
                 radioButtonTOPWM.Checked = true;
             }
 
             textBoxPeak.Text = Convert.ToString(Tuning_Peak_Value);
             textBoxAcc.Text = Convert.ToString(1000 / Tuning_Period);
-            textBoxKP.Text = Convert.ToString(Register[280] / 100.0);
-            textBoxKI.Text = Convert.ToString(Register[281] / 100.0);
-            textBoxKD.Text = Convert.ToString(Register[282] / 100.0);
+            textBoxKP.Text = Convert.ToString(Register[CH1_KP] / 100.0);
+            textBoxKI.Text = Convert.ToString(Register[CH1_KI] / 100.0);
+            textBoxKD.Text = Convert.ToString(Register[CH1_KD] / 100.0);
         }
 
         private void buttonStart_Click(object sender, EventArgs e)
         {
             chartFB.Series["Feedback"].Points.Clear();
-            commandManager.SetSingleCoil((ushort)ModbusID, (ushort)265, true);
+            commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_CH1_START_PROFILE, true);
 
             System.Threading.Thread.Sleep(2000);
 
@@ -197,7 +197,7 @@ namespace zendaZa
         {
             if (radioButtonCTPosition.Checked)
             {
-                Register[265] = 0;
+                Register[M0_CONTROLLER] = 0;
             }
         }
 
@@ -205,7 +205,7 @@ namespace zendaZa
         {
             if (radioButtonCTVelocity.Checked)
             {
-                Register[265] = 1;
+                Register[M0_CONTROLLER] = 1;
             }
         }
 
@@ -213,7 +213,7 @@ namespace zendaZa
         {
             if (radioButtonTOPosition.Checked)
             {
-                Register[266] = 0;
+                Register[M0_TUNING_OUTPUT] = 0;
             }
         }
 
@@ -221,7 +221,7 @@ namespace zendaZa
         {
             if (radioButtonTOVelocity.Checked)
             {
-                Register[266] = 1;
+                Register[M0_TUNING_OUTPUT] = 1;
             }
         }
 
@@ -229,13 +229,13 @@ namespace zendaZa
         {
             if (radioButtonTOPWM.Checked)
             {
-                Register[266] = 2;
+                Register[M0_TUNING_OUTPUT] = 2;
             }
         }
 
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
-            commandManager.SetSingleCoil((ushort)ModbusID, (ushort)277, checkBox2.Checked);
+            commandManager.SetSingleCoil((ushort)ModbusID, (ushort)COIL_CH1_REPEAT_PROFILE, checkBox2.Checked);
         }
 
         private void radioButtonRP_CheckedChanged(object sender, EventArgs e)
@@ -265,9 +265,9 @@ namespace zendaZa
             else
             {
                 m_GUITools.ShowStatusText("zendaZa: Reading device parameters successful.");
-                comboBox_ControlProfile.SelectedIndex = Register[39];
+                comboBox_ControlProfile.SelectedIndex = Register[PROFILE_SELETED];
 
-                bResult = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)256, (ushort)16, ref Register);
+                bResult = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)M0_VERSION_CODE_0, (ushort)16, ref Register);
                 if (!bResult)
                 {
                     MainLightShow("red");
@@ -275,20 +275,20 @@ namespace zendaZa
                     return;
                 }
 
-                labelCurrentProfileNo.Text = Convert.ToString(Register[264]);
-                if (Register[264] == 1)
+                labelCurrentProfileNo.Text = Convert.ToString(Register[M0_PROFILE_SELECTED]);
+                if (Register[M0_PROFILE_SELECTED] == 1)
                 {
                     labelCurrentProfileName.Text = "Brushed Motor";
                 }
-                else if (Register[264] == 2)
+                else if (Register[M0_PROFILE_SELECTED] == 2)
                 {
                     labelCurrentProfileName.Text = "Stepper Motor";
                 }
-                else if (Register[264] == 3)
+                else if (Register[M0_PROFILE_SELECTED] == 3)
                 {
                     labelCurrentProfileName.Text = "Brushless Motor";
                 }
-                else if (Register[264] == 4)
+                else if (Register[M0_PROFILE_SELECTED] == 4)
                 {
                     labelCurrentProfileName.Text = "Linear Actuator";
                 }
@@ -299,7 +299,7 @@ namespace zendaZa
 
                 label_CurrentMotorType.Text = labelCurrentProfileName.Text;
                 label_NewProfile_CurrentMotorType.Text = labelCurrentProfileName.Text;
-                DisplayProfile(Register[39]);
+                DisplayProfile(Register[PROFILE_SELETED]);
             }
         }
 
@@ -309,11 +309,11 @@ namespace zendaZa
             {
                 case 1:
                     radioButton_BRDC.Checked = true;
-                    if (Register[264] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != 1)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 1;
+                    Register[M0_PROFILE_SELECTED] = 1;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -330,11 +330,11 @@ namespace zendaZa
 
                 case 2:
                     radioButton_BRDC.Checked = true;
-                    if (Register[264] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != 1)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 1;
+                    Register[M0_PROFILE_SELECTED] = 1;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -351,11 +351,11 @@ namespace zendaZa
 
                 case 3:
                     radioButton_BRDC.Checked = true;
-                    if (Register[264] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != 1)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 1;
+                    Register[M0_PROFILE_SELECTED] = 1;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -372,11 +372,11 @@ namespace zendaZa
 
                 case 4:
                     radioButton_BRDC.Checked = true;
-                    if (Register[264] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != 1)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 1;
+                    Register[M0_PROFILE_SELECTED] = 1;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -393,11 +393,11 @@ namespace zendaZa
 
                 case 5:
                     radioButton_BLDC.Checked = true;
-                    if (Register[264] != 3)
+                    if (Register[M0_PROFILE_SELECTED] != 3)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 3;
+                    Register[M0_PROFILE_SELECTED] = 3;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -414,11 +414,11 @@ namespace zendaZa
 
                 case 6:
                     radioButton_BLDC.Checked = true;
-                    if (Register[264] != 3)
+                    if (Register[M0_PROFILE_SELECTED] != 3)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 3;
+                    Register[M0_PROFILE_SELECTED] = 3;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -435,11 +435,11 @@ namespace zendaZa
 
                 case 7:
                     radioButton_STM.Checked = true;
-                    if (Register[264] != 2)
+                    if (Register[M0_PROFILE_SELECTED] != 2)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 2;
+                    Register[M0_PROFILE_SELECTED] = 2;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -456,11 +456,11 @@ namespace zendaZa
 
                 case 8:
                     radioButton_STM.Checked = true;
-                    if (Register[264] != 2)
+                    if (Register[M0_PROFILE_SELECTED] != 2)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 2;
+                    Register[M0_PROFILE_SELECTED] = 2;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -477,11 +477,11 @@ namespace zendaZa
 
                 case 9:
                     radioButton_STM.Checked = true;
-                    if (Register[264] != 2)
+                    if (Register[M0_PROFILE_SELECTED] != 2)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[264] = 2;
+                    Register[M0_PROFILE_SELECTED] = 2;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -514,7 +514,7 @@ namespace zendaZa
 
         private void button_WriteProfile_Click(object sender, EventArgs e)
         {
-            Register[39] = (Int16)comboBox_ControlProfile.SelectedIndex;
+            Register[PROFILE_SELETED] = (Int16)comboBox_ControlProfile.SelectedIndex;
             
             bool bResult = commandManager.WriteDeviceParameters((ushort)ModbusID, Register);
             if (!bResult)
@@ -525,7 +525,7 @@ namespace zendaZa
                 return;
             }
 
-            bResult = commandManager.WriteSingleReg((ushort)ModbusID, (ushort)264, Register[264]);
+            bResult = commandManager.WriteSingleReg((ushort)ModbusID, (ushort)M0_PROFILE_SELECTED, Register[M0_PROFILE_SELECTED]);
             if (!bResult)
             {
                 pictureBox6.Image = global::zendaZa.Properties.Resources.red;
@@ -561,12 +561,12 @@ namespace zendaZa
         {
             if (checkBox_FeedBackFeature.Checked)
             {
-                Register[41] = 1;
+                Register[FEEDBACK_SELETED] = 1;
                 Enable_All();
             }
             else
             {
-                Register[41] = 0;
+                Register[FEEDBACK_SELETED] = 0;
             }
         }
 

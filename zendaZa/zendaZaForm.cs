@@ -341,7 +341,7 @@ namespace zendaZa
 		{
 			short paracontrol;
 
-			paracontrol = (short) ( Register [39] * 100 + Register [41] *10 + Register [40] );
+			paracontrol = (short) ( Register [PROFILE_SELETED] * 100 + Register [FEEDBACK_SELETED] *10 + Register [CONTROL_MODE_SELETED] );
 
 			Disable_All();
 			switch ( paracontrol )
@@ -731,11 +731,11 @@ namespace zendaZa
 			try
 			{
 			if ( textBox21.Text != "")
-				Register [360] =(short) (int) (float.Parse(textBox21.Text)*100f);
+				Register [CH1_TARGET_PWM] =(short) (int) (float.Parse(textBox21.Text)*100f);
 			else
-				Register[360] = 0;
+				Register[CH1_TARGET_PWM] = 0;
 			bool Success;
-			Success = commandManager.SetPWM((ushort) ModbusID, 0, 0, Register[360]);
+			Success = commandManager.SetPWM((ushort) ModbusID, 0, 0, Register[CH1_TARGET_PWM]);
 			if(Success == false)
 			{
 				pictureBox6.Image = global::zendaZa.Properties.Resources.red;
@@ -743,10 +743,10 @@ namespace zendaZa
 			if (textBoxM1W.Enabled)
 			{
 				if ( textBoxM1W.Text != "")
-					Register [376] =(short) (int) (float.Parse(textBoxM1W.Text)*100f);
+					Register [CH2_TARGET_PWM] =(short) (int) (float.Parse(textBoxM1W.Text)*100f);
 				else
-					Register[376] = 0;
-				Success = commandManager.SetPWM((ushort) ModbusID, 0, 1, Register[376]);
+					Register[CH2_TARGET_PWM] = 0;
+				Success = commandManager.SetPWM((ushort) ModbusID, 0, 1, Register[CH2_TARGET_PWM]);
 				if(Success == false)
 				{
 					pictureBox6.Image = global::zendaZa.Properties.Resources.red;
@@ -764,18 +764,18 @@ namespace zendaZa
 			try
 			{
 			if ( textBoxM0V.Text != "")
-				Register [356] =(short) (int) (float.Parse(textBoxM0V.Text));
+				Register [CH1_TARGET_SPEED1] =(short) (int) (float.Parse(textBoxM0V.Text));
 			else
-				Register[356] = 0;
+				Register[CH1_TARGET_SPEED1] = 0;
 			if (textBoxM1V.Enabled)
 			{
 				if ( textBoxM1V.Text != "")
-					Register [372] =(short) (int) (float.Parse(textBoxM1V.Text));
+					Register [CH2_TARGET_SPEED1] =(short) (int) (float.Parse(textBoxM1V.Text));
 				else
-					Register[372] = 0;
+					Register[CH2_TARGET_SPEED1] = 0;
 			}
 			else
-				Register[372] = 0;
+				Register[CH2_TARGET_SPEED1] = 0;
 
 			bool Success;
 			Success = commandManager.SetVelocity((ushort) ModbusID, Register);
@@ -797,34 +797,34 @@ namespace zendaZa
 			if ( textBoxM0P.Text != "")
 			{
 				this.TargetPosition1 = float.Parse(textBoxM0P.Text);
-				Register [353] = (Int16) ((int)((float.Parse(textBoxM0P.Text))*100f) >> 16 );
-				Register [352] = (Int16) ((int)((float.Parse(textBoxM0P.Text))*100f) & 0x0000FFFF );
+				Register [CH1_TARGET_RELATIVE_POS2] = (Int16) ((int)((float.Parse(textBoxM0P.Text))*100f) >> 16 );
+				Register [CH1_TARGET_RELATIVE_POS1] = (Int16) ((int)((float.Parse(textBoxM0P.Text))*100f) & 0x0000FFFF );
 			}
 			else
 			{
 				this.TargetPosition1 = 0f;
-				Register [352] = 0;
-				Register[353] = 0;
+				Register [CH1_TARGET_RELATIVE_POS1] = 0;
+				Register[CH1_TARGET_RELATIVE_POS2] = 0;
 			}
 			if ( textBoxM1P.Enabled)
 			{
 				if ( textBoxM1P.Text != "")
 				{
 					this.TargetPosition2 = float.Parse(textBoxM1P.Text);
-					Register [369] = (Int16)((int)((float.Parse(textBoxM1P.Text))*100f) >> 16 );
-					Register[368] = (Int16)((int)((float.Parse(textBoxM1P.Text)) * 100f) & 0x0000FFFF);
+					Register [CH2_TARGET_RELATIVE_POS2] = (Int16)((int)((float.Parse(textBoxM1P.Text))*100f) >> 16 );
+					Register[CH2_TARGET_RELATIVE_POS1] = (Int16)((int)((float.Parse(textBoxM1P.Text)) * 100f) & 0x0000FFFF);
 				}
 				else
 				{
 					this.TargetPosition2 = 0f;
-					Register[368] = 0;
-					Register[369] = 0;
+					Register[CH2_TARGET_RELATIVE_POS1] = 0;
+					Register[CH2_TARGET_RELATIVE_POS2] = 0;
 				}
 			}
 			else
 			{
-				Register[368] = 0;
-				Register[369] = 0;
+				Register[CH2_TARGET_RELATIVE_POS1] = 0;
+				Register[CH2_TARGET_RELATIVE_POS2] = 0;
 			}
 
 			bool Success;
@@ -849,7 +849,7 @@ namespace zendaZa
 		{
 			bool Success;
 
-			Success = commandManager.ReadMultiReg((ushort) ModbusID, (ushort) 256, (ushort) 16, ref Register);
+			Success = commandManager.ReadMultiReg((ushort) ModbusID, (ushort)M0_VERSION_CODE_0, (ushort) 16, ref Register);
 			if (Success == false)
 			{
 				this.MainLightShow("red");
@@ -884,64 +884,64 @@ namespace zendaZa
 				this.MainStatusMessage("zendaZa: ReadModuleParameters 2 FAILED");
 			}
 
-			textBoxP1.Text = System.Convert.ToString(Register [277]);
-			textBoxP2.Text = System.Convert.ToString(Register [285]);
-			textBoxP3.Text = System.Convert.ToString(Register [284]/100.0);
-			textBoxP4.Text = System.Convert.ToString(Register [283]/10.0);
-			textBoxP5.Text = System.Convert.ToString(Register [280]/100.0);
-			textBoxP6.Text = System.Convert.ToString(Register [281]/100.0);
-			textBoxP7.Text = System.Convert.ToString(Register [282]/100.0);
-			textBoxP8.Text = System.Convert.ToString(Register [32]/100.0);
-			textBoxP9.Text = System.Convert.ToString(Register [33]);
-			textBoxP10.Text = System.Convert.ToString(Register [35]/10.0);
-			textBoxP11.Text = System.Convert.ToString(Register [293]);
-			textBoxP12.Text = System.Convert.ToString(Register [301]);
-			textBoxP13.Text = System.Convert.ToString(Register [300]/100.0);
-			textBoxP14.Text = System.Convert.ToString(Register [299]/10.0);
-			textBoxP15.Text = System.Convert.ToString(Register [296]/100.0);
-			textBoxP16.Text = System.Convert.ToString(Register [297]/100.0);
-			textBoxP17.Text = System.Convert.ToString(Register [298]/100.0);
-			textBoxP18.Text = System.Convert.ToString(Register [34]);
-			textBoxP19.Text = System.Convert.ToString(Register [38]/10.0);
-			textBoxP20.Text = System.Convert.ToString(Register [36]/100.0);
-			textBoxP21.Text = System.Convert.ToString(Register [37]/100.0);
-			textBoxP22.Text = Convert.ToString((double) Register [42]);
-			textBoxP23.Text = Convert.ToString((double) Register [287]);
-			textBoxP24.Text = Convert.ToString((double) Register [303]);
-			textBoxP25.Text = Convert.ToString((double) Register [43]);
-			textBoxP26.Text = Convert.ToString((double) Register [44]);
-			Temp_POS = (double) ((Register [47] << 16 )| (Register [46]&0x0000FFFF))/10.0;
+			textBoxP1.Text = System.Convert.ToString(Register [CH1_ACCELERATION1]);
+			textBoxP2.Text = System.Convert.ToString(Register [CH1_CPR]);
+			textBoxP3.Text = System.Convert.ToString(Register [CH1_GEAR_RATIO]/100.0);
+			textBoxP4.Text = System.Convert.ToString(Register [CH1_WHEEL_CIRC]/10.0);
+			textBoxP5.Text = System.Convert.ToString(Register [CH1_KP]/100.0);
+			textBoxP6.Text = System.Convert.ToString(Register [CH1_KI]/100.0);
+			textBoxP7.Text = System.Convert.ToString(Register [CH1_KD]/100.0);
+			textBoxP8.Text = System.Convert.ToString(Register [RATED_PWM]/100.0);
+			textBoxP9.Text = System.Convert.ToString(Register [RATED_VELOCITY]);
+			textBoxP10.Text = System.Convert.ToString(Register [DISTANCE_TO_VOLTAGE_RATIO]/10.0);
+			textBoxP11.Text = System.Convert.ToString(Register [CH2_ACCELERATION1]);
+			textBoxP12.Text = System.Convert.ToString(Register [CH2_CPR]);
+			textBoxP13.Text = System.Convert.ToString(Register [CH2_GEAR_RATIO]/100.0);
+			textBoxP14.Text = System.Convert.ToString(Register [CH2_WHEEL_CIRC]/10.0);
+			textBoxP15.Text = System.Convert.ToString(Register [CH2_KP]/100.0);
+			textBoxP16.Text = System.Convert.ToString(Register [CH2_KI]/100.0);
+			textBoxP17.Text = System.Convert.ToString(Register [CH2_KD]/100.0);
+			textBoxP18.Text = System.Convert.ToString(Register [MOTOR_STEPS]);
+			textBoxP19.Text = System.Convert.ToString(Register [STOP_TIME]/10.0);
+			textBoxP20.Text = System.Convert.ToString(Register [ROTATION_TO_LINEAER_RATIO1]/100.0);
+			textBoxP21.Text = System.Convert.ToString(Register [ROTATION_TO_LINEAER_RATIO2]/100.0);
+			textBoxP22.Text = Convert.ToString((double) Register [VELOCITY_TO_VOLTAGE_RATIO]);
+			textBoxP23.Text = Convert.ToString((double) Register [CH1_OVERCURRENT_LIMIT]);
+			textBoxP24.Text = Convert.ToString((double) Register [CH2_OVERCURRENT_LIMIT]);
+			textBoxP25.Text = Convert.ToString((double) Register [HIGH_LIMIT_VOLTAGE]);
+			textBoxP26.Text = Convert.ToString((double) Register [LOW_LIMIT_VOLTAGE]);
+			Temp_POS = (double) ((Register [RATED_POSITION2] << 16 )| (Register [RATED_POSITION1]&0x0000FFFF))/10.0;
 			textBoxP27.Text = Convert.ToString(Temp_POS);
-			textBoxU1.Text = System.Convert.ToString(Register [267]);
-			textBoxU2.Text = System.Convert.ToString(Register [268]);
-			textBoxU3.Text = System.Convert.ToString(Register [269]);
-			textBoxU4.Text = System.Convert.ToString(Register [270]);
-			textBoxARV.Text = System.Convert.ToString(Register [28]);
-			textBoxAEV.Text = System.Convert.ToString(Register [29]);
-			textBoxCRV.Text = System.Convert.ToString(Register [30]);
-			textBoxCEV.Text = System.Convert.ToString(Register [31]);
-			textBox_Hall_Config.Text = System.Convert.ToString(Register [304]);
-			textBox_Hall_Config_CCW.Text = System.Convert.ToString(Register [306]);
-			textBox_Index_Match.Text = System.Convert.ToString(Register [305]);
-			textBox_SampleRate_CH1.Text = System.Convert.ToString(Register [315]);
-			textBox_SampleRate_CH2.Text = System.Convert.ToString(Register [316]);
-			textBox_StepperBackEMF.Text = System.Convert.ToString(Register [311]/100.0);
-			textBox_StepperResistance.Text = System.Convert.ToString(Register [312]/100.0);
-			textBox_StepperSupplyVoltage.Text = System.Convert.ToString(Register [313]/10.0);
-			textBox_MicroStep.Text = System.Convert.ToString(Register [314]);
-			textBox_U1_Offset.Text = System.Convert.ToString(Register [307]);
-			textBox_U2_Offset.Text = System.Convert.ToString(Register [308]);
-			textBox_U3_Offset.Text = System.Convert.ToString(Register [309]);
-			textBox_U4_Offset.Text = System.Convert.ToString(Register [310]);
+			textBoxU1.Text = System.Convert.ToString(Register [M0_U1_CURRENT_FACTOR]);
+			textBoxU2.Text = System.Convert.ToString(Register [M0_U2_CURRENT_FACTOR]);
+			textBoxU3.Text = System.Convert.ToString(Register [M0_U3_CURRENT_FACTOR]);
+			textBoxU4.Text = System.Convert.ToString(Register [M0_U4_CURRENT_FACTOR]);
+			textBoxARV.Text = System.Convert.ToString(Register [LEN_FB_RETRACT]);
+			textBoxAEV.Text = System.Convert.ToString(Register [LEN_FB_EXTEND]);
+			textBoxCRV.Text = System.Convert.ToString(Register [AN0_RETRACT]);
+			textBoxCEV.Text = System.Convert.ToString(Register [AN0_EXTEND]);
+			textBox_Hall_Config.Text = System.Convert.ToString(Register [M0_BLDC_HALL_CONFIG]);
+			textBox_Hall_Config_CCW.Text = System.Convert.ToString(Register [M0_BLDC_HALL_CONFIG_CCW]);
+			textBox_Index_Match.Text = System.Convert.ToString(Register [M0_ENC_INDEX_MATCH]);
+			textBox_SampleRate_CH1.Text = System.Convert.ToString(Register [M0_SAMPLING_RATE_CH1]);
+			textBox_SampleRate_CH2.Text = System.Convert.ToString(Register [M0_SAMPLING_RATE_CH2]);
+			textBox_StepperBackEMF.Text = System.Convert.ToString(Register [_REG_STEPPER_BACKEMF_COFF]/100.0);
+			textBox_StepperResistance.Text = System.Convert.ToString(Register [_REG_STEPPER_RESISTANCE]/100.0);
+			textBox_StepperSupplyVoltage.Text = System.Convert.ToString(Register [_REG_STEPPER_SUPPLY_VOLT]/10.0);
+			textBox_MicroStep.Text = System.Convert.ToString(Register [_REG_STEPPER_MICRO_STEP]);
+			textBox_U1_Offset.Text = System.Convert.ToString(Register [_REG_U1_CURRENT_OFFSET]);
+			textBox_U2_Offset.Text = System.Convert.ToString(Register [_REG_U2_CURRENT_OFFSET]);
+			textBox_U3_Offset.Text = System.Convert.ToString(Register [_REG_U3_CURRENT_OFFSET]);
+			textBox_U4_Offset.Text = System.Convert.ToString(Register [_REG_U4_CURRENT_OFFSET]);
 
-			labelCurrentProfileNo.Text = System.Convert.ToString(Register [264]);
-			if (Register [264] == 1)
+			labelCurrentProfileNo.Text = System.Convert.ToString(Register [M0_PROFILE_SELECTED]);
+			if (Register [M0_PROFILE_SELECTED] == 1)
 				labelCurrentProfileName.Text = "Brushed Motor";
-			else if (Register [264] == 2)
+			else if (Register [M0_PROFILE_SELECTED] == 2)
 				labelCurrentProfileName.Text = "Stepper Motor";
-			else if (Register [264] == 3)
+			else if (Register [M0_PROFILE_SELECTED] == 3)
 				labelCurrentProfileName.Text = "Brushless Motor";
-			else if (Register [264] == 4)
+			else if (Register [M0_PROFILE_SELECTED] == 4)
 				labelCurrentProfileName.Text = "Linear Actuator";
 			else
 				labelCurrentProfileName.Text = "Unknown";
