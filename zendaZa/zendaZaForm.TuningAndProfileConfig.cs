@@ -276,19 +276,19 @@ namespace zendaZa
                 }
 
                 labelCurrentProfileNo.Text = Convert.ToString(Register[M0_PROFILE_SELECTED]);
-                if (Register[M0_PROFILE_SELECTED] == 1)
+                if (Register[M0_PROFILE_SELECTED] == _MM_BRDC)
                 {
                     labelCurrentProfileName.Text = "Brushed Motor";
                 }
-                else if (Register[M0_PROFILE_SELECTED] == 2)
+                else if (Register[M0_PROFILE_SELECTED] == _MM_STEPPER)
                 {
                     labelCurrentProfileName.Text = "Stepper Motor";
                 }
-                else if (Register[M0_PROFILE_SELECTED] == 3)
+                else if (Register[M0_PROFILE_SELECTED] == _MM_BLDC)
                 {
                     labelCurrentProfileName.Text = "Brushless Motor";
                 }
-                else if (Register[M0_PROFILE_SELECTED] == 4)
+                else if (Register[M0_PROFILE_SELECTED] == _MM_LINEAR_ACTUATOR)
                 {
                     labelCurrentProfileName.Text = "Linear Actuator";
                 }
@@ -307,13 +307,13 @@ namespace zendaZa
         {
             switch (p)
             {
-                case 1:
+                case _PF_BRDC_1:
                     radioButton_BRDC.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_BRDC)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 1;
+                    Register[M0_PROFILE_SELECTED] = _MM_BRDC;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -328,13 +328,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = 0;
                     break;
 
-                case 2:
+                case _PF_BRDC_2:
                     radioButton_BRDC.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_BRDC)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 1;
+                    Register[M0_PROFILE_SELECTED] = _MM_BRDC;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -349,13 +349,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = 0;
                     break;
 
-                case 3:
+                case _PF_BRDC_3:
                     radioButton_BRDC.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_BRDC)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 1;
+                    Register[M0_PROFILE_SELECTED] = _MM_BRDC;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -370,13 +370,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = 1;
                     break;
 
-                case 4:
+                case _PF_BRDC_4:
                     radioButton_BRDC.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 1)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_BRDC)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 1;
+                    Register[M0_PROFILE_SELECTED] = _MM_BRDC;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -391,13 +391,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = 1;
                     break;
 
-                case 5:
+                case _PF_BLDC_5:
                     radioButton_BLDC.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 3)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_BLDC)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 3;
+                    Register[M0_PROFILE_SELECTED] = _MM_BLDC;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -412,13 +412,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = -1;
                     break;
 
-                case 6:
+                case _PF_BLDC_6:
                     radioButton_BLDC.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 3)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_BLDC)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 3;
+                    Register[M0_PROFILE_SELECTED] = _MM_BLDC;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -433,13 +433,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = -1;
                     break;
 
-                case 7:
+                case _PF_STM_7:
                     radioButton_STM.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 2)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_STEPPER)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 2;
+                    Register[M0_PROFILE_SELECTED] = _MM_STEPPER;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -454,13 +454,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = -1;
                     break;
 
-                case 8:
+                case _PF_STM_8:
                     radioButton_STM.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 2)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_STEPPER)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 2;
+                    Register[M0_PROFILE_SELECTED] = _MM_STEPPER;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;
@@ -475,13 +475,13 @@ namespace zendaZa
                     comboBox_Motor2Stop.SelectedIndex = -1;
                     break;
 
-                case 9:
+                case _PF_STM_9:
                     radioButton_STM.Checked = true;
-                    if (Register[M0_PROFILE_SELECTED] != 2)
+                    if (Register[M0_PROFILE_SELECTED] != _MM_STEPPER)
                     {
                         MainStatusMessage("zendaZa: Profile missmatch found!!!!!!!!!!!!");
                     }
-                    Register[M0_PROFILE_SELECTED] = 2;
+                    Register[M0_PROFILE_SELECTED] = _MM_STEPPER;
 
                     comboBox_Motor1CW.SelectedIndex = 0;
                     comboBox_Motor1CCW.SelectedIndex = 0;

@@ -935,13 +935,13 @@ namespace zendaZa
 			textBox_U4_Offset.Text = System.Convert.ToString(Register [_REG_U4_CURRENT_OFFSET]);
 
 			labelCurrentProfileNo.Text = System.Convert.ToString(Register [M0_PROFILE_SELECTED]);
-			if (Register [M0_PROFILE_SELECTED] == 1)
+			if (Register [M0_PROFILE_SELECTED] == _MM_BRDC)
 				labelCurrentProfileName.Text = "Brushed Motor";
-			else if (Register [M0_PROFILE_SELECTED] == 2)
+			else if (Register [M0_PROFILE_SELECTED] == _MM_STEPPER)
 				labelCurrentProfileName.Text = "Stepper Motor";
-			else if (Register [M0_PROFILE_SELECTED] == 3)
+			else if (Register [M0_PROFILE_SELECTED] == _MM_BLDC)
 				labelCurrentProfileName.Text = "Brushless Motor";
-			else if (Register [M0_PROFILE_SELECTED] == 4)
+			else if (Register [M0_PROFILE_SELECTED] == _MM_LINEAR_ACTUATOR)
 				labelCurrentProfileName.Text = "Linear Actuator";
 			else
 				labelCurrentProfileName.Text = "Unknown";
