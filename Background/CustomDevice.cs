@@ -37,9 +37,9 @@ namespace CustomDevice
 
         private void timer_CustomDevice_Tick(object sender, EventArgs e)
         {
-            if (commandManager.ReadMultiReg((ushort)ModbusID, (ushort)4, (ushort)10, ref Register))
+            if (commandManager.ReadMultiReg((ushort)ModbusID, 4, 10, ref Register))
             {
-                label_HeaterTemperature.Text = Convert.ToString((double)Register[10] / 10.0);
+                label_HeaterTemperature.Text = Convert.ToString(Register[10] / 10.0);
             }
         }
 
@@ -69,13 +69,13 @@ namespace CustomDevice
 
             if (checkBox_Start.Checked)
             {
-                commandManager.modbus.WriteSingleCoil((byte)ModbusID, (ushort)(6), (bool)(true));
+                commandManager.modbus.WriteSingleCoil((byte)ModbusID, 6, true);
                 checkBox_Start.Text = "Stop";
                 timer_CustomDevice.Enabled = true;
             }
             else
             {
-                commandManager.modbus.WriteSingleCoil((byte)ModbusID, (ushort)(6), (bool)(false));
+                commandManager.modbus.WriteSingleCoil((byte)ModbusID, 6, false);
                 checkBox_Start.Text = "Start";
                 timer_CustomDevice.Enabled = false;
             }
@@ -366,8 +366,7 @@ namespace CustomDevice
                 StartAddr = Convert.ToInt16(textBox_RegisterStartAddr.Text);
             }
             catch (Exception x) { textBox_Status.AppendText(x.Message + "\r\n"); return; }
-            bool rc = false;
-            rc = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)StartAddr, (ushort)10, ref Register);
+            bool rc = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)StartAddr, 10, ref Register);
             if (!rc)
             {
                 textBox_Status.AppendText("Read Multiple Registers FAILED\r\n");
@@ -420,8 +419,7 @@ namespace CustomDevice
                 StartAddr = Convert.ToInt16(textBox_CoilStartAddr.Text);
             }
             catch (Exception x) { textBox_Status.AppendText(x.Message + "\r\n"); return; }
-            bool rc = false;
-            rc = commandManager.modbus.ReadMultiCoil((byte)ModbusID, (ushort)StartAddr, (ushort)4, ref Coil);
+            bool rc = commandManager.modbus.ReadMultiCoil((byte)ModbusID, (ushort)StartAddr, 4, ref Coil);
             if (!rc)
             {
                 textBox_Status.AppendText("Read Multiple Coils FAILED\r\n");

@@ -926,8 +926,7 @@ namespace zendaZa
                 pictureBox6.Image = global::zendaZa.Properties.Resources.red;
             }
 
-            short pd = (short)Register[PROFILE_SELETED];
-            switch (pd)
+            switch (Register[PROFILE_SELETED])
             {
                 case 1:
                     radioButton1.Checked = true;
@@ -952,8 +951,7 @@ namespace zendaZa
                     break;
             }
 
-            short od = (short)Register[CONTROL_MODE_SELETED];
-            switch (od)
+            switch (Register[CONTROL_MODE_SELETED])
             {
                 case 0:
                     radioButtonSC.Checked = true;
@@ -1119,7 +1117,7 @@ namespace zendaZa
                 MessageBox.Show(ex.Message);
                 return;
             }
-            commandManager.WriteSingleReg((ushort)ModbusID, (ushort)100, addr);
+            commandManager.WriteSingleReg((ushort)ModbusID, 100, addr);
         }
 
         private void radioButtonID_CheckedChanged(object sender, EventArgs e)
@@ -1170,7 +1168,7 @@ namespace zendaZa
                 MessageBox.Show(ex.Message);
                 return;
             }
-            commandManager.WriteSingleReg((ushort)ModbusID, (ushort)104, addr);
+            commandManager.WriteSingleReg((ushort)ModbusID, 104, addr);
         }
 
         private void radioButtonStep_CheckedChanged(object sender, EventArgs e)
@@ -1213,7 +1211,7 @@ namespace zendaZa
 
                 for (int i = 0; i < 1000; i++)
                 {
-                    sinVal = (float)Math.Sin(i * 2 * 3.141592653589793 / Tuning_Period) * Tuning_Peak_Value;
+                    sinVal = (float)Math.Sin(i * 2 * Math.PI / Tuning_Period) * Tuning_Peak_Value;
                     chartFB.Series["Profile"].Points.AddXY(i, sinVal);
 
                 }
@@ -1239,8 +1237,8 @@ namespace zendaZa
 
                 for (int i = 0; i < 1000; i++)
                 {
-                    triVal = Tuning_Peak_Value * (4 * Math.Abs((Math.Round((float)i / (float)Tuning_Period + 0.25))
-                        - ((float)i / (float)Tuning_Period + 0.25)) - 1);
+                    triVal = Tuning_Peak_Value * (4 * Math.Abs((Math.Round((float)i / Tuning_Period + 0.25))
+                        - ((float)i / Tuning_Period + 0.25)) - 1);
                     chartFB.Series["Profile"].Points.AddXY(i, triVal);
                 }
             }

@@ -969,8 +969,8 @@ namespace zendaZa
             status = commandManager.ReadMotorStatus((UInt16)ModbusID, 0, 1, ref Register);
             //M1 Status
             textBoxTemp.Text = Convert.ToString(Register[CH1_TEMPERATURE] / 40);
-            textBoxPower.Text = Convert.ToString((float)Register[CH1_CURRENT_STATUS]);
-            textBoxC2.Text = Convert.ToString((float)Register[CH2_CURRENT_STATUS]);
+            textBoxPower.Text = Convert.ToString(Register[CH1_CURRENT_STATUS]);
+            textBoxC2.Text = Convert.ToString(Register[CH2_CURRENT_STATUS]);
 
             textBoxM0SW.Text = Convert.ToString(Register[CH1_PWM_STATUS] / 100.0f);
             Int32 tempReg32;
@@ -1009,9 +1009,7 @@ namespace zendaZa
 
         public int Conv16to32(UInt16 Low, Int16 High)
         {
-            int value1 = Convert.ToInt32(Low) + (Convert.ToInt32(High) * 65536);
-
-            return value1;
+            return Convert.ToInt32(Low) + (Convert.ToInt32(High) * 65536);
         }
 
         private void radioButtonSPVEL_CheckedChanged(object sender, EventArgs e)

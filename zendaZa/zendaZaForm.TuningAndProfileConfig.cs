@@ -46,8 +46,8 @@ namespace zendaZa
                 iMototimer.Enabled = true;
                 return;
             }
-            commandManager.WriteModuleParameters((ushort)ModbusID, (ushort)0, (ushort)0, Register);
-            bool a = commandManager.WriteMultiReg((ushort)ModbusID, (ushort)M0_CONTROLLER, 2, Register);
+            commandManager.WriteModuleParameters((ushort)ModbusID, 0, 0, Register);
+            commandManager.WriteMultiReg((ushort)ModbusID, (ushort)M0_CONTROLLER, 2, Register);
 
             chartFB.ChartAreas[0].AxisY.Interval = Tuning_Peak_Value;
             double height;
@@ -128,9 +128,8 @@ namespace zendaZa
 
         private void buttonUpload_Click(object sender, EventArgs e)
         {
-			bool a;
-            a = commandManager.ReadModuleParameters((ushort)ModbusID, (ushort)0, (ushort)0, ref Register);
-            a = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)M0_CONTROLLER, 2, ref Register);
+            commandManager.ReadModuleParameters((ushort)ModbusID, 0, 0, ref Register);
+            commandManager.ReadMultiReg((ushort)ModbusID, (ushort)M0_CONTROLLER, 2, ref Register);
 
             if (Tuning_Target_Profile == 0)
             {
@@ -183,7 +182,7 @@ namespace zendaZa
 
             for (int j = 0; j < 51; j++)
             {
-                commandManager.ReadMultiReg((ushort)ModbusID, (ushort)(1384 + j * 20), (ushort)20, ref Register);
+                commandManager.ReadMultiReg((ushort)ModbusID, (ushort)(1384 + j * 20), 20, ref Register);
             }
             for (int i = 0; i < 1000; i++)
             {
@@ -267,7 +266,7 @@ namespace zendaZa
                 m_GUITools.ShowStatusText("zendaZa: Reading device parameters successful.");
                 comboBox_ControlProfile.SelectedIndex = Register[PROFILE_SELETED];
 
-                bResult = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)M0_VERSION_CODE_0, (ushort)16, ref Register);
+                bResult = commandManager.ReadMultiReg((ushort)ModbusID, (ushort)M0_VERSION_CODE_0, 16, ref Register);
                 if (!bResult)
                 {
                     MainLightShow("red");
@@ -535,7 +534,7 @@ namespace zendaZa
             }
 
             
-            bResult = commandManager.SaveModuleEEPROM((ushort)ModbusID, (ushort)0);
+            bResult = commandManager.SaveModuleEEPROM((ushort)ModbusID, 0);
             if (!bResult)
             {
                 pictureBox5.Image = global::zendaZa.Properties.Resources.red;

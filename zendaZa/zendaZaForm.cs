@@ -849,7 +849,7 @@ namespace zendaZa
 		{
 			bool Success;
 
-			Success = commandManager.ReadMultiReg((ushort) ModbusID, (ushort)M0_VERSION_CODE_0, (ushort) 16, ref Register);
+			Success = commandManager.ReadMultiReg((ushort) ModbusID, (ushort)M0_VERSION_CODE_0, 16, ref Register);
 			if (Success == false)
 			{
 				this.MainLightShow("red");
@@ -863,21 +863,21 @@ namespace zendaZa
 				this.MainStatusMessage("zendaZa: ReadDeviceParameters FAILED");
 			}
 			
-			Success = commandManager.ReadModuleParameters((ushort) ModbusID, (ushort) 0, (ushort) 0, ref Register);
+			Success = commandManager.ReadModuleParameters((ushort) ModbusID, 0, 0, ref Register);
 			if (Success == false)
 			{
 				this.MainLightShow("red");
 				this.MainStatusMessage("zendaZa: ReadModuleParameters 0 FAILED");
 			}
 
-			Success = commandManager.ReadModuleParameters((ushort) ModbusID, (ushort) 0, (ushort) 1, ref Register);
+			Success = commandManager.ReadModuleParameters((ushort) ModbusID, 0, 1, ref Register);
 			if (Success == false)
 			{
 				this.MainLightShow("red");
 				this.MainStatusMessage("zendaZa: ReadModuleParameters 1 FAILED");
 			}
 
-			Success = commandManager.ReadModuleParameters((ushort) ModbusID, (ushort) 0, (ushort) 2, ref Register);
+			Success = commandManager.ReadModuleParameters((ushort) ModbusID, 0, 2, ref Register);
 			if (Success == false)
 			{
 				this.MainLightShow("red");
@@ -905,12 +905,12 @@ namespace zendaZa
 			textBoxP19.Text = System.Convert.ToString(Register [STOP_TIME]/10.0);
 			textBoxP20.Text = System.Convert.ToString(Register [ROTATION_TO_LINEAER_RATIO1]/100.0);
 			textBoxP21.Text = System.Convert.ToString(Register [ROTATION_TO_LINEAER_RATIO2]/100.0);
-			textBoxP22.Text = Convert.ToString((double) Register [VELOCITY_TO_VOLTAGE_RATIO]);
-			textBoxP23.Text = Convert.ToString((double) Register [CH1_OVERCURRENT_LIMIT]);
-			textBoxP24.Text = Convert.ToString((double) Register [CH2_OVERCURRENT_LIMIT]);
-			textBoxP25.Text = Convert.ToString((double) Register [HIGH_LIMIT_VOLTAGE]);
-			textBoxP26.Text = Convert.ToString((double) Register [LOW_LIMIT_VOLTAGE]);
-			Temp_POS = (double) ((Register [RATED_POSITION2] << 16 )| (Register [RATED_POSITION1]&0x0000FFFF))/10.0;
+			textBoxP22.Text = Convert.ToString(Register [VELOCITY_TO_VOLTAGE_RATIO]);
+			textBoxP23.Text = Convert.ToString(Register [CH1_OVERCURRENT_LIMIT]);
+			textBoxP24.Text = Convert.ToString(Register [CH2_OVERCURRENT_LIMIT]);
+			textBoxP25.Text = Convert.ToString(Register [HIGH_LIMIT_VOLTAGE]);
+			textBoxP26.Text = Convert.ToString(Register [LOW_LIMIT_VOLTAGE]);
+			Temp_POS = ((Register [RATED_POSITION2] << 16 )| (Register [RATED_POSITION1]&0x0000FFFF))/10.0;
 			textBoxP27.Text = Convert.ToString(Temp_POS);
 			textBoxU1.Text = System.Convert.ToString(Register [M0_U1_CURRENT_FACTOR]);
 			textBoxU2.Text = System.Convert.ToString(Register [M0_U2_CURRENT_FACTOR]);
