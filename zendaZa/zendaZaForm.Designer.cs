@@ -3425,7 +3425,7 @@ namespace zendaZa
             this.radioButton_ON_OFF.Name = "radioButton_ON_OFF";
             this.radioButton_ON_OFF.TabIndex = 2;
             this.radioButton_ON_OFF.Text = "On/Off";
-            this.radioButton_ON_OFF.CheckedChanged += new System.EventHandler(this.radioButton21_CheckedChanged);
+            this.radioButton_ON_OFF.CheckedChanged += new System.EventHandler(this.radioButton_ON_OFF_CheckedChanged);
             // 
             // groupBox9
             // 
@@ -4172,7 +4172,7 @@ namespace zendaZa
             this.button_TestWriteCoil.Size = new System.Drawing.Size(90, 23);
             this.button_TestWriteCoil.TabIndex = 2;
             this.button_TestWriteCoil.Text = "Write";
-            this.button_TestWriteCoil.Click += new System.EventHandler(this.button2_Click);
+            this.button_TestWriteCoil.Click += new System.EventHandler(this.button_TestWriteCoil_Click);
             // 
             // label27
             // 
@@ -4218,7 +4218,7 @@ namespace zendaZa
             this.button_TestWriteRegister.Size = new System.Drawing.Size(90, 23);
             this.button_TestWriteRegister.TabIndex = 8;
             this.button_TestWriteRegister.Text = "Write";
-            this.button_TestWriteRegister.Click += new System.EventHandler(this.button3_Click);
+            this.button_TestWriteRegister.Click += new System.EventHandler(this.button_TestWriteRegister_Click);
             // 
             // label56
             // 

@@ -856,7 +856,7 @@ namespace zendaZa
             All_Selected();
         }
 
-        private void radioButton21_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_ON_OFF_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton_ON_OFF.Checked == true)
             {
@@ -1104,7 +1104,7 @@ namespace zendaZa
                      
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void button_TestWriteCoil_Click(object sender, EventArgs e)
         {
             short addr; 
 
@@ -1155,7 +1155,7 @@ namespace zendaZa
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void button_TestWriteRegister_Click(object sender, EventArgs e)
         {
             short addr;
 
