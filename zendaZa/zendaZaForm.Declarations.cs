@@ -803,8 +803,6 @@ namespace zendaZa
 
         public GUITools m_GUITools;
 
-        private double Temp_POS;
-
         public short DeviceID;
         public short ModbusID;
 

@@ -910,8 +910,7 @@ namespace zendaZa
 			textBoxP24.Text = Convert.ToString(Register [CH2_OVERCURRENT_LIMIT]);
 			textBoxP25.Text = Convert.ToString(Register [HIGH_LIMIT_VOLTAGE]);
 			textBoxP26.Text = Convert.ToString(Register [LOW_LIMIT_VOLTAGE]);
-			Temp_POS = ((Register [RATED_POSITION2] << 16 )| (Register [RATED_POSITION1]&0x0000FFFF))/10.0;
-			textBoxP27.Text = Convert.ToString(Temp_POS);
+			textBoxP27.Text = Convert.ToString(((Register [RATED_POSITION2] << 16 )| (Register [RATED_POSITION1]&0x0000FFFF))/10.0);
 			textBoxU1.Text = System.Convert.ToString(Register [M0_U1_CURRENT_FACTOR]);
 			textBoxU2.Text = System.Convert.ToString(Register [M0_U2_CURRENT_FACTOR]);
 			textBoxU3.Text = System.Convert.ToString(Register [M0_U3_CURRENT_FACTOR]);
