@@ -161,8 +161,6 @@ namespace CustomDevice
                 catch (InvalidOperationException)
                 {
                     m_AudioStream = null;
-                    System.Runtime.InteropServices.Marshal.Copy(b, 0, data, size);
-                    return;
                 }
             }
             if (m_AudioStream != null)
